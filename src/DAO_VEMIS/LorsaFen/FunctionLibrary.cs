@@ -305,7 +305,7 @@ namespace LorsaFen
             {
                 if (CommonTable.dtTV_TheDoc != null)
                 {
-                    CommonTable.dtTV_TheDoc.Dispose();
+                    CommonTable.dtTV_TheDoc.Clear();
                 }
                 using (SqlConnection cnn = new SqlConnection(AppVariable.g_strConnection_LorsaFen))
                 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Common;
-using VEMIS_SchoolModule.Reports;
 using BaseControlLib;
 using LorsaFen.Reports;
 using CrystalDecisions.Windows.Forms;

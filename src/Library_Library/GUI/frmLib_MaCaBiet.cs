@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient; 
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using Common;
 using LorsaFen.Entity;
 using LorsaFen.BLL;

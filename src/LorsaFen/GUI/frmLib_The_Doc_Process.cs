@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 using System.Resources;
 using System.Windows.Forms;
 using Common;
-using Common.Logic;
 using LorsaFen.BLL;
 using System.Linq;
 #endregion

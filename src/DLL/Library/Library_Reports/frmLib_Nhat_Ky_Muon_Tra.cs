@@ -9,7 +9,6 @@ using DevComponents.DotNetBar;
 using LorsaFen.BLL;
 using LorsaFen.Entity;
 using LorsaFen.GUI;
-using BellaRia.Helper;
 
 namespace LorsaFen.GUI
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BaseControlLib;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 
 namespace LorsaFen.GUI
 {

@@ -3,11 +3,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BaseControlLib;
-using DataMapping;
 using Common;
 using LorsaFen.Entity;
 using LorsaFen.BLL;
-using Cas;
 
 namespace LorsaFen.GUI
 {

@@ -153,5 +153,14 @@ namespace LorsaFen.Properties
                 return (System.Drawing.Bitmap) obj1;
             }
         }
+
+        internal static System.Drawing.Icon Subject
+        {
+            get
+            {
+                object obj1 = ResourceManager.GetObject("Subject", resourceCulture);
+                return (System.Drawing.Icon) obj1;
+            }
+        }
     }
 }

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
 using BaseControlLib;
 using Common;
 using LorsaFen.BLL;

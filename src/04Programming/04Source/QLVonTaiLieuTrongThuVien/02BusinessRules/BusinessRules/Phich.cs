@@ -245,7 +245,7 @@ namespace LorsaFen
                     _Phich_04 += ".";
                 }
 
-                if (_kind != KindOfPhich.LOP && objEntity.Don_Gia != 0)
+                if (_kind != KindOfPhich.NHAN_DE && objEntity.Don_Gia != 0)
                 {
                     ///Khu vực 6
                     _Phich_04 += PHICH_NOIDUNG_KV6_DONGIA;
@@ -267,7 +267,7 @@ namespace LorsaFen
                 _Phich_06 = objEntity.Ma_Ddc;
 
                 string _TenVTat = objEntity.Ten_Vtat.Trim();
-                if (_kind != KindOfPhich.LOP)
+                if (_kind != KindOfPhich.NHAN_DE)
                 {
                     _Phich_07 = objEntity.Ma_Chu_Bien.Trim() + ((_TenVTat.Trim() != "") ? PHICH_NOIDUNG_KV4_TAILIEUKEMTHEO : "") + objEntity.Ten_Vtat;
                 }
@@ -299,7 +299,7 @@ namespace LorsaFen
                     _Phich_05 = objEntity.Ma_Ddc;
                     _Phich_08 = "";
                 }
-                else if (_kind == KindOfPhich.LOP)
+                else if (_kind == KindOfPhich.NHAN_DE)
                 {
                     _Phich_03 = objEntity.Ten.ToUpper();
                     _Phich_05 = objEntity.Ten_Vtat;
@@ -380,7 +380,7 @@ namespace LorsaFen
                     _Phich_04 += ".";
                 }
 
-                if (_kind != KindOfPhich.LOP)
+                if (_kind != KindOfPhich.NHAN_DE)
                 {
                     string str_DGia = rowBienMuc["Don_Gia"].ToString().Trim();
                     if (str_DGia != "")
@@ -405,7 +405,7 @@ namespace LorsaFen
                 _Phich_06 = rowBienMuc["Ma_Ddc"].ToString();
 
                 string _TenVTat = rowBienMuc["Ten_Vtat"].ToString().Trim();
-                if (_kind != KindOfPhich.LOP)
+                if (_kind != KindOfPhich.NHAN_DE)
                 {
                     _Phich_07 = rowBienMuc["Ma_Chu_Bien"].ToString().Trim() + ((_TenVTat.Trim() != "") ? PHICH_NOIDUNG_KV4_TAILIEUKEMTHEO : "") + _TenVTat;
                 }
@@ -437,7 +437,7 @@ namespace LorsaFen
                     _Phich_05 = rowBienMuc["Ma_Ddc"].ToString();
                     _Phich_08 = "";
                 }
-                else if (_kind == KindOfPhich.LOP)
+                else if (_kind == KindOfPhich.NHAN_DE)
                 {
                     _Phich_03 = "";
                     _Phich_05 = rowBienMuc["Ten_VTat"].ToString();
