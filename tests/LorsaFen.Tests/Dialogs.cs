@@ -6,11 +6,15 @@ using System.Windows.Forms;
 namespace LorsaFen.Tests
 {
     /// <summary>
-    /// Answers the message boxes the program shows while a test runs and records their texts.
+    /// Answers the message boxes the program shows while a test runs and records their texts;
+    /// hands any other dialog that opens (a report window, a picker) to OnForm, or closes it.
     /// </summary>
     public sealed class Dialogs : IDisposable
     {
         public readonly List<string> Texts = new List<string>();
+        public readonly List<Form> Forms = new List<Form>();
+        public Action<Form> OnForm;
+        private readonly HashSet<Form> known = new HashSet<Form>();
         private readonly Timer timer = new Timer();
         private readonly DialogResult answer;
 
@@ -19,6 +23,8 @@ namespace LorsaFen.Tests
             this.answer = answer;
             timer.Interval = 30;
             timer.Tick += delegate { CloseMessageBoxes(); };
+            foreach (Form f in Application.OpenForms.Cast())
+                known.Add(f);
             timer.Start();
         }
 
@@ -26,8 +32,18 @@ namespace LorsaFen.Tests
         {
             foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
             {
-                if (f.GetType().Name != "MessageBoxForm" || !f.Visible)
+                if (!f.Visible || known.Contains(f) || !f.Modal)
                     continue;
+                if (f.GetType().Name != "MessageBoxForm")
+                {
+                    known.Add(f);
+                    Forms.Add(f);
+                    if (OnForm != null)
+                        OnForm(f);
+                    else
+                        f.Close();
+                    continue;
+                }
                 FieldInfo field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Texts.Add(field == null ? f.Text : (string)field.GetValue(f));
                 f.DialogResult = answer;

@@ -109,8 +109,6 @@ namespace LorsaFen.GUI
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "anh1");
-            this.imageList1.Images.SetKeyName(1, "anh2");
             // 
             // expandableSplitter1
             // 
