@@ -44,5 +44,20 @@ namespace LorsaFen.Tests
                 }
             }
         }
+
+        // A ribbon button's click reaches the form's handler only while the button is enabled
+        [Fact]
+        public void Ribbon_buttons_reach_their_handlers_only_while_enabled()
+        {
+            FunctionLibrary.Init_Common_Table();
+            frmLib_Du_Toan_Mua form = UI.Open(new frmLib_Du_Toan_Mua(TestDb.Lib));
+            DevComponents.DotNetBar.ButtonItem btnNew = UI.Field<DevComponents.DotNetBar.ButtonItem>(form, "btnNew");
+            DevComponents.DotNetBar.ButtonItem btnSave = UI.Field<DevComponents.DotNetBar.ButtonItem>(form, "btnSave");
+            Assert.False(btnSave.PerformClick());
+            Assert.True(btnNew.PerformClick());
+            Assert.True(btnSave.Enabled);
+            Assert.False(btnNew.PerformClick());
+            form.Close();
+        }
     }
 }
