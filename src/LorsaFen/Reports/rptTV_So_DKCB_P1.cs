@@ -1,0 +1,29 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace LorsaFen.Reports
+{
+    public class rptTV_So_DKCB_P1 : ReportClass
+    {
+        public rptTV_So_DKCB_P1()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "rptTV_So_DKCB_P1.rpt"; }
+            set { }
+        }
+
+        public override bool NewGenerator
+        {
+            get { return true; }
+            set { }
+        }
+
+        public override string FullResourceName
+        {
+            get { return "LorsaFen.Reports.rptTV_So_DKCB_P1.rpt"; }
+            set { }
+        }
+    }
+}
