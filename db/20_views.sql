@@ -31,7 +31,10 @@ SELECT d.ma, d.ten, d.ten0, d.ky_hieu, d.ten_vtat, d.serial, d.dvt, d.noi_dung, 
     FROM library_dang_ky_ca_biet c WHERE c.ma_sach = d.ma))::citext AS ma_ca_biet,
   d.so_trang, d.don_gia, d.ghi_chu, d.ghi_chu0, d.ghi_chu1, d.ghi_chu2, d.active, d.so_isbn, d.ma_ddc, d.ma_chu_bien, d.username,
   to_char(d.edit_date, 'DD/MM/YYYY') AS edit_date, d.tac_gia AS ten_tac_gia, lv.ten AS ten_linh_vuc, lv.ky_hieu AS ky_hieu_linh_vuc,
-  nn.ten AS ten_ngon_ngu, lo.ten AS ten_loai
+  nn.ten AS ten_ngon_ngu, lo.ten AS ten_loai,
+  (SELECT string_agg(DISTINCT k.ten, ', ') FROM library_dang_ky_ca_biet c  -- stores of the copies, as in vwLib_Dang_Ky_Ca_Biet
+    LEFT JOIN library_nhap_an_pham n ON n.ma_id = c.id_hoa_don
+    JOIN library_dm_chung k ON k.ma = coalesce(nullif(n.ma_kho, ''), d.ma_linh_vuc) WHERE c.ma_sach = d.ma)::citext AS ten_kho
 FROM library_danh_muc d
 LEFT JOIN library_dm_chung lv ON lv.ma = d.ma_linh_vuc
 LEFT JOIN library_dm_chung nn ON nn.ma = d.ma_ngon_ngu
@@ -137,7 +140,8 @@ FROM library_bien_ban_kiem_ke;
 
 CREATE VIEW vwLib_Kiem_Ke AS
 SELECT k.ma_id, k.ma_hd, k.ma_ca_biet, c.ky_hieu_ca_biet, c.ma_kho, k.ma_tinh_trang, tt.ten AS ten_tinh_trang,
-  to_char(k.ngay, 'DD/MM/YYYY') AS ngay, k.ghi_chu, k.username, to_char(k.edit_date, 'DD/MM/YYYY') AS edit_date
+  to_char(k.ngay, 'DD/MM/YYYY') AS ngay, k.ghi_chu, k.username, to_char(k.edit_date, 'DD/MM/YYYY') AS edit_date,
+  c.ten AS ten_sach, c.tac_gia, c.ten_kho
 FROM library_kiem_ke k
 LEFT JOIN vwLib_Dang_Ky_Ca_Biet c ON c.ma_ca_biet = k.ma_ca_biet
 LEFT JOIN library_dm_chung tt ON tt.ma = k.ma_tinh_trang;

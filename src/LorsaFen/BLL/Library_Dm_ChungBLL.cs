@@ -21,7 +21,7 @@ namespace LorsaFen.BLL
         }
 
         /// <summary>
-        /// Kiểm tra dữ liệu trước khi lưu: mã, ký hiệu, tên không được để trống
+        /// Kiểm tra dữ liệu trước khi lưu: mã, ký hiệu, tên không được để trống; ký hiệu không trùng trong cùng danh mục
         /// </summary>
         public bool CheckValidData(Library_Dm_Chung objLibrary_Dm_Chung)
         {
@@ -41,6 +41,11 @@ namespace LorsaFen.BLL
                 if (isInvalid == true)
                 {
                     Messages.ShowDialog("Ký hiệu  " + Messages.Msg_Error_CheckValid);
+                    return false;
+                }
+                if (CheckIDExitsInDB(objLibrary_Dm_Chung.Ky_Hieu, objLibrary_Dm_Chung.Ma, objLibrary_Dm_Chung.Table_Name) > 0)
+                {
+                    Messages.ShowError("Mã này đã được sử dụng....Nhập giá trị mã khác...");
                     return false;
                 }
                 isInvalid = ((objLibrary_Dm_Chung.Ten ?? "").Trim() == "");

@@ -45,7 +45,7 @@ namespace LorsaFen.GUI
             gdvListData.AddColumns("TextBox", "nam_xuat_ban", "Năm XB", 70, true, true, "MC", "");
             gdvListData.AddColumns("TextBox", "ten_nha_xb", "Nhà xuất bản", 200, true, true, "ML", "");
             gdvListData.AddColumns("TextBox", "don_gia", "Giá tiền", 100, true, true, "MR", "");
-            gdvListData.AddColumns("TextBox", "ten_linh_vuc", "Kho", 100, true, true, "ML", "");
+            gdvListData.AddColumns("TextBox", "ten_kho", "Kho", 100, true, true, "ML", "");
             gdvListData.AddColumns("TextBox", "ma_ddc", "Ký hiệu phân loại", 150, true, true, "ML", "");
             gdvListData.AddColumns("TextBox", "ten_linh_vuc", "Lĩnh vực", 150, true, true, "ML", "");
             gdvListData.AddColumns("TextBox", "ten_ngon_ngu", "Ngôn ngữ", 150, true, true, "ML", "");
