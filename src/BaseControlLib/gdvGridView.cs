@@ -107,6 +107,29 @@ namespace BaseControlLib
             ApplyCheckValues();
         }
 
+        /// <summary>Rows.Remove/RemoveAt tren luoi gan du lieu xoa dong cua bang (Mono chi bo dong hien thi).</summary>
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new BoundRows(this);
+        }
+
+        private sealed class BoundRows : DataGridViewRowCollection
+        {
+            public BoundRows(DataGridView grid) : base(grid) { }
+
+            public override void RemoveAt(int index)
+            {
+                Remove(this[index]);
+            }
+
+            public override void Remove(DataGridViewRow row)
+            {
+                DataRowView item = row.DataBoundItem as DataRowView;
+                if (item == null) base.Remove(row);
+                else item.Delete();
+            }
+        }
+
         protected override void OnDataSourceChanged(EventArgs e)
         {
             ApplyCheckValues();

@@ -39,7 +39,7 @@ namespace LorsaFen.Tests
                     known.Add(f);
                     Forms.Add(f);
                     if (OnForm != null)
-                        f.BeginInvoke(OnForm, f); // after this tick, so message boxes inside the dialog are still answered
+                        OnForm(f);
                     else
                         f.Close();
                     continue;

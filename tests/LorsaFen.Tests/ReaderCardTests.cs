@@ -21,13 +21,21 @@ namespace LorsaFen.Tests
         }
 
         [Fact]
-        public void CheckValidData_refuses_a_card_number_shorter_than_10_characters_and_accepts_a_good_card()
+        public void CheckValidData_refuses_a_short_card_number_a_missing_name_or_reversed_dates_and_accepts_a_good_card()
         {
             Library_The_DocBLL bll = new Library_The_DocBLL(TestDb.Lib);
             using (Dialogs dialogs = new Dialogs())
             {
                 Assert.False(bll.CheckValidData(Card("HS12345")));
                 Assert.Contains("tối thiểu 10 ký tự", dialogs.All);
+                Library_The_Doc card = Card("HS20250001");
+                card.Ten = "";
+                Assert.False(bll.CheckValidData(card));
+                Assert.Contains("Tên chủ thẻ", dialogs.All);
+                card = Card("HS20250001");
+                card.Hansd_Tu = "01/06/2026";
+                Assert.False(bll.CheckValidData(card));
+                Assert.Contains("Hạn sử dụng thẻ không hợp lệ", dialogs.All);
                 Assert.True(bll.CheckValidData(Card("HS20250001")));
             }
         }

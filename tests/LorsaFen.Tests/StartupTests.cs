@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Common;
@@ -72,6 +73,78 @@ namespace LorsaFen.Tests
             finally
             {
                 File.Delete(Path.Combine(Application.StartupPath, "Con_VEMIS_Launcher.obj"));
+            }
+        }
+
+        // The main window shows the login, the user and the school; each visible menu item and toolbar button opens its form
+        [Fact]
+        public void Main_window_shows_who_is_logged_in_and_each_visible_menu_item_opens_its_form()
+        {
+            DataTableRestore school = new DataTableRestore("g_sCompanyName", "Trường THCS Thử Nghiệm");
+            try
+            {
+                AppVariable.g_sKieuDangNhap = AppVariable.DIRECT_LOGIN;
+                AppVariable.g_sUsername = "admin";
+                frmMain main = UI.Open(new frmMain());
+                Assert.Equal("Trường THCS Thử Nghiệm", UI.Field<ToolStripStatusLabel>(main, "lblTenTruong").Text);
+                Assert.Equal("admin", UI.Field<ToolStripStatusLabel>(main, "lblUserName").Text);
+                Assert.Equal(AppVariable.DIRECT_LOGIN, main.lblKieuDangNhap.Text);
+
+                List<ToolStripItem> items = new List<ToolStripItem>();
+                foreach (ToolStripItem top in UI.Field<MenuStrip>(main, "MenuBar").Items)
+                    Leaves(top, items);
+                foreach (ToolStripItem button in UI.Field<ToolStrip>(main, "ToolBar").Items)
+                    if (button is ToolStripButton && button.Available)
+                        items.Add(button);
+                // answered No: wiping the data asks first and changes nothing
+                using (Dialogs dialogs = new Dialogs(DialogResult.No))
+                {
+                    foreach (ToolStripItem item in items)
+                    {
+                        // Exit ends the program; no help file ships; btnBienMucAP has no handler in the code
+                        if (item.Name == "HeThong_Exit" || item.Name == "TroGiup_TroGiup" || item.Name == "btnBienMucAP")
+                            continue;
+                        int before = dialogs.Forms.Count + dialogs.Texts.Count;
+                        item.PerformClick();
+                        Application.DoEvents();
+                        Assert.True(dialogs.Forms.Count + dialogs.Texts.Count > before, item.Name + " opened nothing");
+                        Assert.DoesNotContain("Exception", dialogs.All);
+                    }
+                }
+                main.Close();
+            }
+            finally
+            {
+                school.Dispose();
+            }
+        }
+
+        private static void Leaves(ToolStripItem item, List<ToolStripItem> leaves)
+        {
+            ToolStripMenuItem menu = item as ToolStripMenuItem;
+            if (menu == null || !menu.Available)
+                return;
+            if (menu.DropDownItems.Count == 0)
+                leaves.Add(menu);
+            foreach (ToolStripItem child in menu.DropDownItems)
+                Leaves(child, leaves);
+        }
+
+        // Sets a system variable for the test and puts its value back afterwards
+        private sealed class DataTableRestore : System.IDisposable
+        {
+            private readonly string variable, old;
+
+            public DataTableRestore(string variable, string value)
+            {
+                this.variable = variable;
+                old = TestDb.Select("select realvalue from sys_variable where variable = '" + variable + "'").Rows[0][0].ToString();
+                TestDb.Execute("update sys_variable set realvalue = N'" + value + "' where variable = '" + variable + "'");
+            }
+
+            public void Dispose()
+            {
+                TestDb.Execute("update sys_variable set realvalue = N'" + old.Replace("'", "''") + "' where variable = '" + variable + "'");
             }
         }
     }

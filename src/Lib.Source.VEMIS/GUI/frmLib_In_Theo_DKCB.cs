@@ -286,6 +286,7 @@ namespace LorsaFen.GUI {
 
         private void DoPrint_DKCB(int ColumnPrint) {
             try {
+                NhanCaBiet.CreateTemplate();
                 gdvPrint.EndEdit();
                 dtPrint.AcceptChanges();
                 if (dtPrint == null || dtPrint.Rows.Count == 0)
@@ -298,7 +299,6 @@ namespace LorsaFen.GUI {
                 }
 
                 // Tao Table nhan cá biệt
-                NhanCaBiet.CreateTemplate();
                 NhanCaBiet.DK_Ca_Biet(rows, ColumnPrint);
             } catch (Exception ex) {
                 MessageBox.Show(ex.ToString(), "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -346,6 +346,7 @@ namespace LorsaFen.GUI {
 
         private void DoPrint_NhanLoai(KindOfNhanLoai kind) {
             try {
+                NhanLoai.CreateTemplate();
                 gdvPrint.EndEdit();
                 dtPrint.AcceptChanges();
                 if (dtPrint == null || dtPrint.Rows.Count == 0)
@@ -358,7 +359,6 @@ namespace LorsaFen.GUI {
                 }
 
                 // Tao Table nhan loai
-                NhanLoai.CreateTemplate();
                 NhanLoai.CreateNhanLoai(rows, kind);
 
             } catch (Exception ex) {

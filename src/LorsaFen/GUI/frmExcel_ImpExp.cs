@@ -178,6 +178,7 @@ namespace LorsaFen.GUI
                             break;
                     }
                     // Copy New Excel from Template...
+                    ExcelFile = ExcelFile.Replace('\\', Path.DirectorySeparatorChar);
                     System.IO.File.Copy(ExcelFile, ExcelOut, true);
                 }
                 saveFile.Dispose();

@@ -580,7 +580,7 @@ namespace LorsaFen.GUI
                         nSoAPDuocMuon = AppVariable.SoAP_MuonMax_SV;
                         break;
                     case "2":
-                        nSoAPDuocMuon = AppVariable.SoNgayMuonMax_Khac;
+                        nSoAPDuocMuon = AppVariable.SoAP_MuonMax_Khac;
                         break;
                 }
                 if (gdvMuonTra.RowCount >= nSoAPDuocMuon && _Kind != KindOfLoaiMuon.THUE)

@@ -2347,8 +2347,8 @@ namespace LorsaFen.GUI
 			dr["thanh_tien"] = objEntity.Thanh_Tien;
 			dr["ngay"] = "";
 			dr["serial"] = "";
-			dr["ma_kho"] = sKyHieuKho;
-			dr["ky_hieu_kho"] = sMaKho;
+			dr["ma_kho"] = sMaKho;
+			dr["ky_hieu_kho"] = sKyHieuKho;
 			dr["ma_kho_nx"] = "";			// Kho xuat hang
 			dr["ten_kho_nx"] = "";			//ten_kho_nx
 			
