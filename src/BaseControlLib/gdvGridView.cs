@@ -130,6 +130,20 @@ namespace BaseControlLib
             }
         }
 
+        private Point m_ptFormToggled = new Point(-1, -1);
+
+        /// <summary>Form viet cho .NET tu dao o danh dau trong CellClick (tren .NET o chi tu dao qua che do sua): o khong dao them
+        /// lan nua khi bam trung o vuong, va che do sua Mono mo khi bam lai o hien hanh bi bo, de gia tri cu khong ghi de len.</summary>
+        protected override void OnCellClick(DataGridViewCellEventArgs e)
+        {
+            DataGridViewCell cell = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : Rows[e.RowIndex].Cells[e.ColumnIndex];
+            object before = cell is CheckCell ? cell.Value : null;
+            base.OnCellClick(e);
+            bool toggled = cell is CheckCell && !Equals(before, cell.Value);
+            m_ptFormToggled = toggled ? new Point(e.ColumnIndex, e.RowIndex) : new Point(-1, -1);
+            if (toggled && CurrentCell == cell && IsCurrentCellInEditMode) CancelEdit();
+        }
+
         protected override void OnDataSourceChanged(EventArgs e)
         {
             ApplyCheckValues();
@@ -178,6 +192,7 @@ namespace BaseControlLib
 
             private void Toggle()
             {
+                if (IsInEditMode) DataGridView.CancelEdit(); // che do sua Mono mo khi bam lai o hien hanh: gia tri cu se ghi de khi ket thuc
                 DataGridViewCheckBoxColumn col = OwningColumn as DataGridViewCheckBoxColumn;
                 bool on = !IsTrue(Value);
                 object v = col == null ? null : (on ? col.TrueValue : col.FalseValue);
@@ -189,7 +204,9 @@ namespace BaseControlLib
 
             protected override void OnContentClick(DataGridViewCellEventArgs e)
             {
-                if (IsPlain(Value)) base.OnContentClick(e);
+                gdvGridView grid = DataGridView as gdvGridView;
+                if (grid != null && grid.m_ptFormToggled == new Point(e.ColumnIndex, e.RowIndex)) grid.m_ptFormToggled = new Point(-1, -1);
+                else if (IsPlain(Value)) base.OnContentClick(e);
                 else if (!ReadOnly) Toggle();
             }
 
