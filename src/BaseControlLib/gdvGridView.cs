@@ -184,6 +184,12 @@ namespace BaseControlLib
         {
             private static bool IsPlain(object v) { return v == null || v is bool || v is CheckState; }
 
+            // Mono ghi giá trị đang sửa của ô (chụp lúc bắt đầu sửa) về bảng khi kết thúc sửa: giữ nó bằng giá trị hiện tại
+            public override object GetEditingCellFormattedValue(DataGridViewDataErrorContexts context)
+            {
+                return IsPlain(Value) ? base.GetEditingCellFormattedValue(context) : (object)IsTrue(Value);
+            }
+
             private static bool IsTrue(object v)
             {
                 string s = v == null || v == DBNull.Value ? "" : v.ToString().Trim();

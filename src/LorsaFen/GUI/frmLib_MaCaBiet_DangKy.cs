@@ -67,7 +67,7 @@ namespace LorsaFen.GUI
                     if (row.RowState != DataRowState.Modified) continue;
                     if (Convert.ToInt32(row["code_id"]) <= 0)
                     {
-                        Messages.ShowWarning("Số đăng ký cá biệt tiếp theo của kho " + row["ten"] + " phải lớn hơn 0...");
+                        Messages.ShowWarning("Số đăng ký cá biệt tiếp theo của kho " + row["ky_hieu"] + " phải lớn hơn 0...");
                         return;
                     }
                     objLibrary_Dang_Ky_Ca_BietBLL.Set_So_DK_Ma_Ca_Biet(row["ma_kho"].ToString(), Convert.ToInt32(row["code_id"]));

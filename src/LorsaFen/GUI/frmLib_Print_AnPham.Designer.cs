@@ -161,7 +161,6 @@ namespace LorsaFen.GUI
             this.gdvBienMuc.BackgroundColor = System.Drawing.Color.White;
             this.gdvBienMuc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gdvBienMuc.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gdvBienMuc.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.gdvBienMuc.Font = new System.Drawing.Font("Arial", 9F);
             this.gdvBienMuc.FontGrid = new System.Drawing.Font("Arial", 9F);
             this.gdvBienMuc.Location = new System.Drawing.Point(0, 129);
