@@ -226,9 +226,6 @@ END $$;
 CREATE OR REPLACE FUNCTION sp_library_ds_ngay_nghi_del(ma_id integer DEFAULT NULL) RETURNS void LANGUAGE sql AS
 $$ DELETE FROM library_ds_ngay_nghi WHERE ma_id = $1 $$;
 
-CREATE OR REPLACE FUNCTION sp_library_ds_ngay_nghi_getentitybyid(ma_id integer DEFAULT NULL) RETURNS SETOF vwlib_ds_ngay_nghi
-LANGUAGE sql AS $$ SELECT * FROM vwlib_ds_ngay_nghi WHERE ma_id = $1 $$;
-
 CREATE OR REPLACE FUNCTION sp_library_ds_ngay_nghi_load(filter text DEFAULT NULL) RETURNS SETOF vwlib_ds_ngay_nghi
 LANGUAGE plpgsql AS
 $$ BEGIN RETURN QUERY EXECUTE 'SELECT * FROM vwlib_ds_ngay_nghi' || lib_where(filter) || ' ORDER BY ma_id'; END $$;

@@ -89,18 +89,6 @@ namespace LorsaFen.BLL
                 throw ex;
             }
         }
-        public Library_Ds_Ngay_Nghi SelectOnlyOneEntityByID(string strIDEntity)
-        {
-            try
-            {
-                Library_Ds_Ngay_NghiDAO objDAO = new Library_Ds_Ngay_NghiDAO(this.ConnectionString);
-                return objDAO.SelectOnlyOneEntityByID(strIDEntity);
-            }
-            catch (Exception ex)
-            {
-                throw ex;
-            }
-        }
         /// <summary>
         /// Danh sách ngày nghỉ (kieu_thoi_gian, tu_ngay, den_ngay, thu2..thu8)
         /// </summary>

@@ -72,33 +72,6 @@ namespace LorsaFen.DAL
             }
         }
 
-        public Library_Ds_Ngay_Nghi GetOnlyOneEntityFromReader(IDataReader reader)
-        {
-            Library_Ds_Ngay_Nghi objLibrary_Ds_Ngay_Nghi = new Library_Ds_Ngay_Nghi();
-            try
-            {
-                objLibrary_Ds_Ngay_Nghi.Ma_Id = Convert.ToInt32(reader["Ma_Id"]);
-                objLibrary_Ds_Ngay_Nghi.Kieu_Thoi_Gian = Convert.ToInt32(reader["Kieu_Thoi_Gian"]);
-                objLibrary_Ds_Ngay_Nghi.Tu_Ngay = reader["Tu_Ngay"].ToString();
-                objLibrary_Ds_Ngay_Nghi.Den_Ngay = reader["Den_Ngay"].ToString();
-                objLibrary_Ds_Ngay_Nghi.Thu2 = Convert.ToBoolean(reader["Thu2"]);
-                objLibrary_Ds_Ngay_Nghi.Thu3 = Convert.ToBoolean(reader["Thu3"]);
-                objLibrary_Ds_Ngay_Nghi.Thu4 = Convert.ToBoolean(reader["Thu4"]);
-                objLibrary_Ds_Ngay_Nghi.Thu5 = Convert.ToBoolean(reader["Thu5"]);
-                objLibrary_Ds_Ngay_Nghi.Thu6 = Convert.ToBoolean(reader["Thu6"]);
-                objLibrary_Ds_Ngay_Nghi.Thu7 = Convert.ToBoolean(reader["Thu7"]);
-                objLibrary_Ds_Ngay_Nghi.Thu8 = Convert.ToBoolean(reader["Thu8"]);
-                objLibrary_Ds_Ngay_Nghi.Ghi_Chu = reader["Ghi_Chu"].ToString();
-                objLibrary_Ds_Ngay_Nghi.Username = reader["Username"].ToString();
-                objLibrary_Ds_Ngay_Nghi.Edit_Date = reader["Edit_Date"].ToString();
-                return objLibrary_Ds_Ngay_Nghi;
-            }
-            catch (SqlException ex)
-            {
-                throw new Exception(ex.Message, ex.InnerException);
-            }
-        }
-
         public void Delete(string strIDEntity)
         {
             try
@@ -111,33 +84,6 @@ namespace LorsaFen.DAL
                     cnn.Open();
                     cmd.ExecuteNonQuery();
                 }
-            }
-            catch (SqlException ex)
-            {
-                throw new Exception(ex.Message, ex.InnerException);
-            }
-        }
-
-        public Library_Ds_Ngay_Nghi SelectOnlyOneEntityByID(string strIDEntity)
-        {
-            Library_Ds_Ngay_Nghi objLibrary_Ds_Ngay_Nghi = new Library_Ds_Ngay_Nghi();
-            try
-            {
-                using (SqlConnection cnn = new SqlConnection(this.ConnectionString))
-                {
-                    SqlCommand cmd = new SqlCommand("sp_Library_Ds_Ngay_Nghi_GetEntityByID", cnn);
-                    cmd.CommandType = CommandType.StoredProcedure;
-                    cmd.Parameters.Add("@ma_id", SqlDbType.Int).Value = Convert.ToInt32(strIDEntity.Trim());
-                    cnn.Open();
-                    using (IDataReader reader = cmd.ExecuteReader(CommandBehavior.SingleRow))
-                    {
-                        if (reader.Read())
-                        {
-                            objLibrary_Ds_Ngay_Nghi = GetOnlyOneEntityFromReader(reader);
-                        }
-                    }
-                }
-                return objLibrary_Ds_Ngay_Nghi;
             }
             catch (SqlException ex)
             {
