@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -64,14 +65,14 @@ namespace Common
             frm.Controls.Add(grid);
             frm.Controls.Add(txtFind);
             frm.Controls.Add(btnOK);
-            txtFind.TextChanged += delegate
+            EventHandler applyFilter = delegate
             {
                 string s = txtFind.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
                 dv.RowFilter = s == "" ? "" : "(" + colKyHieu + " LIKE '" + s + "%') OR (" + colTen + " LIKE '%" + s + "%')";
             };
+            txtFind.TextChanged += applyFilter;
             grid.CellDoubleClick += delegate { frm.DialogResult = DialogResult.OK; };
-            txtFind.Text = strText + " ";
-            txtFind.Text = strText;
+            applyFilter(null, EventArgs.Empty);
             if (dv.Count == 0)
                 txtFind.Text = "";
             DataRow row = null;

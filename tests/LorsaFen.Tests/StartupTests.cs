@@ -80,7 +80,7 @@ namespace LorsaFen.Tests
         [Fact]
         public void Main_window_shows_who_is_logged_in_and_each_visible_menu_item_opens_its_form()
         {
-            DataTableRestore school = new DataTableRestore("g_sCompanyName", "Trường THCS Thử Nghiệm");
+            SystemVariableRestore school = new SystemVariableRestore("g_sCompanyName", "Trường THCS Thử Nghiệm");
             try
             {
                 AppVariable.g_sKieuDangNhap = AppVariable.DIRECT_LOGIN;
@@ -131,11 +131,11 @@ namespace LorsaFen.Tests
         }
 
         // Sets a system variable for the test and puts its value back afterwards
-        private sealed class DataTableRestore : System.IDisposable
+        private sealed class SystemVariableRestore : System.IDisposable
         {
             private readonly string variable, old;
 
-            public DataTableRestore(string variable, string value)
+            public SystemVariableRestore(string variable, string value)
             {
                 this.variable = variable;
                 old = TestDb.Select("select realvalue from sys_variable where variable = '" + variable + "'").Rows[0][0].ToString();
