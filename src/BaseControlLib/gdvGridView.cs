@@ -130,6 +130,23 @@ namespace BaseControlLib
             }
         }
 
+        private bool m_bRowEnterPending;
+
+        /// <summary>Mono doi dong hien hanh khi bo dong cua muc vua xoa khoi danh sach, truoc khi bo dong do khoi luoi: luc do o cua dong
+        /// cuoi khong con muc (null). RowEnter doi den khi luoi khop lai voi danh sach, roi bao cho dong hien hanh.</summary>
+        protected override void OnRowEnter(DataGridViewCellEventArgs e)
+        {
+            CurrencyManager cm = DataSource == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
+            m_bRowEnterPending = cm != null && Rows.Count - (AllowUserToAddRows ? 1 : 0) > cm.Count;
+            if (!m_bRowEnterPending) base.OnRowEnter(e);
+        }
+
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            base.OnRowsRemoved(e);
+            if (m_bRowEnterPending && CurrentCell != null) OnRowEnter(new DataGridViewCellEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex));
+        }
+
         private Point m_ptFormToggled = new Point(-1, -1);
 
         /// <summary>Form viet cho .NET tu dao o danh dau trong CellClick (tren .NET o chi tu dao qua che do sua): o khong dao them

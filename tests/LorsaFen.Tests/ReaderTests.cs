@@ -256,21 +256,29 @@ namespace LorsaFen.Tests
         [Fact]
         public void Deleting_ticked_cards_keeps_a_card_with_an_unreturned_loan()
         {
-            string strLoan = TestDb.NewCode("XM"), strFree = TestDb.NewCode("XF");
-            string strMaLoan = NewCard(strLoan, "Mượn");
+            string strFree = TestDb.NewCode("XF"), strFree2 = strFree + "2", strLoan = strFree + "3";
             NewCard(strFree, "Trả");
+            NewCard(strFree2, "Trả");
+            string strMaLoan = NewCard(strLoan, "Mượn");
             TestDb.Execute("Insert into library_phieu_muon_tra (ma_hd, ma_the_doc, ma_sach, ngay_muon) values ('" + TestDb.NewCode("MT") + "', '" + strMaLoan + "', 'S1', getdate())");
             Reload();
             frmLib_The_Doc_Process form = UI.Open(new frmLib_The_Doc_Process("XOA_THE"));
-            Tick(CommonTable.dtTV_TheDoc, "serial", strLoan, strFree);
+            UI.Field<TextBox>(form, "txtMaThe").Text = strFree;
+            Tick(CommonTable.dtTV_TheDoc, "serial", strLoan, strFree, strFree2);
+            // the user's last click was on the last row, the loan card: the cards deleted stand above it
+            DataGridView gdv = UI.Field<DataGridView>(form, "gdvListData");
+            gdv.CurrentCell = gdv.Rows[gdv.RowCount - 1].Cells["serial"];
+            Application.DoEvents();
             using (Dialogs d = new Dialogs())
             {
                 UI.Call(form, "btnDelete_Click");
                 Assert.Contains("Thẻ " + strLoan + " hiện còn mượn sách chưa trả", d.All);
+                Assert.DoesNotContain("Exception", d.All);
             }
             form.Close();
             Assert.NotNull(Card(strLoan));
             Assert.Null(Card(strFree));
+            Assert.Null(Card(strFree2));
         }
 
         // 3.12

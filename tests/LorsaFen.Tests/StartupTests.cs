@@ -11,27 +11,35 @@ namespace LorsaFen.Tests
     {
         public StartupTests() { TestDb.Init(); }
 
-        // frmConnect writes the four connection files next to the program; start-up reads them back
+        // frmConnect writes the four connection files next to the program and leaves the program on them;
+        // start-up reads them back
         [Fact]
         public void Connection_dialog_writes_the_files_that_start_up_reads()
         {
             string[] files = { "Con_LorsaFen.obj", "Con_VEMIS_Common.obj", "Con_VEMIS_Student.obj", "Con_VEMIS_Launcher.obj" };
             string lib = AppVariable.g_strConnection_LorsaFen, student = AppVariable.g_strConnection_VEMIS_Student;
+            string system = AppVariable.g_strConnection_VEMIS_System, launcher = AppVariable.g_strConnection_VEMIS_Launcher;
             try
             {
                 foreach (string f in files)
                     File.Delete(Path.Combine(Application.StartupPath, f));
                 using (new Dialogs())
                     Assert.False(AppVariable.Load_StringConnection());
+                // files pointing at a server that does not answer
+                foreach (string f in files)
+                    File.WriteAllText(Path.Combine(Application.StartupPath, f), "Data Source=127.0.0.1,1;Initial Catalog=LorsaFen;User ID=sa;Password=lorsafen");
+                Assert.True(AppVariable.Load_StringConnection());
+                Assert.False(GlobalVar.CheckSqlConnection(AppVariable.g_strConnection_LorsaFen));
                 frmConnect frm = new frmConnect();
+                Assert.Equal("127.0.0.1,1", UI.Field<TextBox>(frm, "txtServer").Text);
                 UI.Field<TextBox>(frm, "txtServer").Text = "127.0.0.1," + TestDb.Port;
                 UI.Field<TextBox>(frm, "txtUser").Text = "sa";
                 UI.Field<TextBox>(frm, "txtPassword").Text = "lorsafen";
                 using (new Dialogs())
                     UI.Call(frm, "btnSave_Click");
+                Assert.True(GlobalVar.CheckSqlConnection(AppVariable.g_strConnection_LorsaFen));
                 Assert.True(AppVariable.Load_StringConnection());
                 Assert.Contains("Initial Catalog=VEMIS_Student", AppVariable.g_strConnection_VEMIS_Student);
-                Assert.True(GlobalVar.CheckSqlConnection(AppVariable.g_strConnection_LorsaFen));
             }
             finally
             {
@@ -39,6 +47,8 @@ namespace LorsaFen.Tests
                     File.Delete(Path.Combine(Application.StartupPath, f));
                 AppVariable.g_strConnection_LorsaFen = lib;
                 AppVariable.g_strConnection_VEMIS_Student = student;
+                AppVariable.g_strConnection_VEMIS_System = system;
+                AppVariable.g_strConnection_VEMIS_Launcher = launcher;
             }
         }
 

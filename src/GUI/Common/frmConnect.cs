@@ -71,6 +71,7 @@ namespace LorsaFen.GUI
             }
             for (int i = 0; i < ConnectFiles.GetLength(0); i++)
                 File.WriteAllText(Path.Combine(Application.StartupPath, ConnectFiles[i, 0]), ConnectionString(ConnectFiles[i, 1]));
+            AppVariable.Load_StringConnection();
             Messages.ShowDialog("Đã ghi cấu hình kết nối.");
             this.Close();
         }
