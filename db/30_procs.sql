@@ -83,7 +83,11 @@ FOR r IN SELECT * FROM (VALUES
    'tai_lieu_nghe_nhin text, size_ma_ca_biet text, ma_ca_biet text, so_trang text, don_gia double precision, ghi_chu text, '
    'ghi_chu0 text, ghi_chu1 text, ghi_chu2 text, active boolean, so_isbn text, ma_ddc text, ma_chu_bien text, username text'),
   ('sp_library_dang_ky_ca_biet', 'library_dang_ky_ca_biet', 'ma_id', false,  -- a copy without receipt line: that of (ma_hd, ma_sach)
-   'ma_id := nextval(pg_get_serial_sequence(''library_dang_ky_ca_biet'', ''ma_id''));
+   'SELECT x.ma_id INTO ma_id FROM library_dang_ky_ca_biet x WHERE x.ma_ca_biet = ma_ca_biet::citext AND ma_ca_biet <> '''';
+    IF FOUND THEN  -- ma_ca_biet is the copy''s own code: a copy saved again is updated
+      PERFORM sp_library_dang_ky_ca_biet_insupd(''E'', ma_id, id_hoa_don, ma_hd, ma_sach, ma_ca_biet, ky_hieu_ca_biet, ma_trang_thai, active);
+      RETURN; END IF;
+    ma_id := nextval(pg_get_serial_sequence(''library_dang_ky_ca_biet'', ''ma_id''));
     IF id_hoa_don IS NULL THEN SELECT min(x.ma_id) INTO id_hoa_don FROM library_nhap_an_pham x
       WHERE x.serial = ma_hd::citext AND x.ma_sach = ma_sach::citext; END IF;',
    'ma_id integer, id_hoa_don integer, ma_hd text, ma_sach text, ma_ca_biet text, ky_hieu_ca_biet text, ma_trang_thai text, active boolean'),

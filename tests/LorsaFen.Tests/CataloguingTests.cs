@@ -76,12 +76,21 @@ namespace LorsaFen.Tests
                 Assert.NotEqual("", strMaSach);
                 Assert.Equal("895.922", TestDb.Select("Select ma_ddc from library_danh_muc Where ma = '" + strMaSach + "'").Rows[0][0]);
 
+                // the catalogued line edited (only its invoice number) keeps its title
+                SelectRow(grid, "ma_sach", strMaSach);
+                d.OnForm = f => f.BeginInvoke((Action)(() => { Field<TextBox>(f, "txtSoHDTC").Text = "HD9"; UI.Call(f, "btnSave_Click"); }));
+                UI.Call(form, "btnEdit_Click");
+                Assert.Equal(strMaSach, TestDb.Select("Select ma_sach from library_nhap_an_pham Where serial = '" + strSerial + "' And so_hdtc = 'HD9'").Rows[0][0]);
+
+                d.OnForm = f => f.BeginInvoke((Action)(() => Fill(f, strSerial)));
                 SelectRow(grid, "ma_sach", strMaSach);
                 UI.Call(form, "btnMaCaBiet_Click");
             }
-            DataTable dtCopies = TestDb.Select("Select ky_hieu_ca_biet from library_dang_ky_ca_biet Where ma_hd = '" + strSerial + "' Order by 1");
-            Assert.Equal(new[] { iNext, iNext + 1, iNext + 2 }.Select(n => KY_HIEU_KHO + "-" + n.ToString().PadLeft(5, '0')),
+            // saved, renumbered and saved again: the same three copies with the new numbers
+            DataTable dtCopies = TestDb.Select("Select ky_hieu_ca_biet, ma_ca_biet from library_dang_ky_ca_biet Where ma_hd = '" + strSerial + "' Order by 1");
+            Assert.Equal(new[] { iNext + 3, iNext + 4, iNext + 5 }.Select(n => KY_HIEU_KHO + "-" + n.ToString().PadLeft(5, '0')),
                 dtCopies.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            Assert.Equal(3, dtCopies.Rows.Cast<DataRow>().Select(r => r[1].ToString()).Distinct().Count());
             form.Close();
         }
 
@@ -116,6 +125,8 @@ namespace LorsaFen.Tests
             else if (f is frmLib_MaCaBiet)
             {
                 UI.Call(f, "btnNew_Click");                          // "Tạo mã cá biệt", then "Ghi vào CSDL"
+                UI.Call(f, "btnSave_Click");
+                UI.Call(f, "btnReset_MaCaBiet_Click");               // "Đánh lại mã cá biệt", then "Ghi" again
                 UI.Call(f, "btnSave_Click");
                 f.Close();
             }

@@ -37,6 +37,7 @@ namespace LorsaFen.Tests
                 if (f.GetType().Name != "MessageBoxForm")
                 {
                     known.Add(f);
+                    f.VisibleChanged += delegate { if (!f.Visible) known.Remove(f); };   // a dialog shown again is handled again
                     Forms.Add(f);
                     if (OnForm != null)
                         OnForm(f);

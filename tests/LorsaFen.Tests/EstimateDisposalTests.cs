@@ -95,6 +95,7 @@ namespace LorsaFen.Tests
                 UI.Call(form, "btnSave_Click");
                 Assert.StartsWith("Ngày", d.Texts.Last());
                 UI.Field<TextBox_DateTime>(form, "ngay").Text = Today;
+                UI.Field<TextBox>(form, "dien_giai").Text = "Mua từ điển";
                 UI.Field<DataSourceComboBox>(form, "ma_kho").SelectedValueWithDataSource = k;
                 UI.Field<TextBox>(form, "txtTen").Text = "Từ điển Anh - Việt";
                 UI.Field<TextBox_Numeric>(form, "txtSL").Double = 3;
@@ -106,7 +107,7 @@ namespace LorsaFen.Tests
                 DataRow line = TestDb.Select(strLines).Rows.Cast<DataRow>().Single();
                 Assert.Equal(150000d, line["thanh_tien"]);
                 Assert.Equal(k, line["ma_kho"]);
-                Assert.Single(UI.Field<DataTable>(form, "dtParents").Select("serial = '" + so + "'"));
+                Assert.Equal("Mua từ điển", Assert.Single(UI.Field<DataTable>(form, "dtParents").Select("serial = '" + so + "'"))["ghi_chu"]);
 
                 UI.Call(form, "btnDelete_Click");
                 Assert.Empty(TestDb.Select(strLines).Rows);

@@ -47,11 +47,16 @@ namespace LorsaFen.Tests
             return id;
         }
 
-        // The rows the report of a mode shows for a session
-        private static DataView Report(string strMode, string id, out ReportClass report)
+        // The rows the report of a mode shows for a session (and a store, when one is chosen)
+        private static DataView Report(string strMode, string id, out ReportClass report, string strKho = null)
         {
             frmLib_KiemKe_Report form = UI.Open(new frmLib_KiemKe_Report(strMode));
             UI.Field<DataSourceComboBox>(form, "f_bien_ban").SelectedValueWithDataSource = id;
+            if (strKho != null)
+            {
+                UI.Field<CheckBox>(form, "chkKho").Checked = true;
+                UI.Field<SourceComboBox>(form, "ma_kho").SelectedValueWithDataSource = strKho;
+            }
             using (Dialogs d = new Dialogs())
             {
                 UI.Call(form, "btnReport_Click");
@@ -151,9 +156,8 @@ namespace LorsaFen.Tests
         {
             string k, id = Counted(out k);
             ReportClass report;
-            DataView rows = Report("KK_AP_CHUA_KIEM", id, out report);
-            Assert.Equal(new[] { k + "-2", k + "-3", k + "-4" },
-                rows.Cast<DataRowView>().Where(r => r["ma_kho"].ToString() == "M" + k).Select(r => r["ky_hieu_ca_biet"].ToString()).OrderBy(s => s));
+            DataView rows = Report("KK_AP_CHUA_KIEM", id, out report, "M" + k);
+            Assert.Equal(new[] { k + "-2", k + "-3", k + "-4" }, rows.Cast<DataRowView>().Select(r => r["ky_hieu_ca_biet"].ToString()).OrderBy(s => s));
             Assert.Equal("'Mẫu số 02/BK-KK'", report.DataDefinition.FormulaFields["gs_TemplateNumber"].Text);
         }
 

@@ -202,7 +202,7 @@ namespace LorsaFen.GUI
                 _secondSQL += "Select ma_ca_biet from vwLib_Kiem_Ke ";
                 _secondSQL += "Where (ma_hd = '" + SqlText(_ID_BienBan) + "')";
                 if (chkKho.Checked && ma_kho.SelectedIndex >= 0 && ma_kho.SelectedValueWithDataSource.Trim() != "")
-                    _secondSQL += " And (ma_kho = '" + SqlText(ma_kho.SelectedValueWithDataSource) + "')";
+                    _sSQL += " And (ma_kho = '" + SqlText(ma_kho.SelectedValueWithDataSource) + "')";
 
                 _sSQL += " And (ma_ca_biet not in (" + _secondSQL + "))";
 

@@ -126,7 +126,7 @@ namespace LorsaFen.GUI
                 //Nhóm Kho sách
                 objEntity.Ma_Kho = cbKhoNhap.SelectedValueWithDataSource;
 
-                string strMaSach = "";
+                string strMaSach = txtAnPham.CodeID_DataSource;
                 objEntity.Ma_Sach = strMaSach;
                 objEntity.Ten = txtAnPham.Text;
                 objEntity.So_Luong = txtSoLuong.Int;

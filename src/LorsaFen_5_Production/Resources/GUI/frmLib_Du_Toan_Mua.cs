@@ -1980,7 +1980,7 @@ namespace LorsaFen.GUI
 				dr["ma_hd"]			= m_sCurrentID;
 				dr["ngay"]			= ngay.Text.Trim();
 				dr["serial"]		= serial.Text.Trim();
-				dr["dien_giai"]	= dien_giai.Text.Trim(); 
+				dr["ghi_chu"]	= dien_giai.Text.Trim(); 
 
 				if (m_fNewEdit == "N")
 				{
