@@ -35,6 +35,8 @@ namespace Common
         public static string MoneyToString(string strMoney, bool bDong)
         {
             long n = (long)Math.Round(Convert.ToDouble(strMoney == "" ? "0" : strMoney));
+            bool bAm = n < 0;
+            if (bAm) n = -n;
             string s = "";
             if (n == 0)
                 s = ChuSo[0];
@@ -45,6 +47,7 @@ namespace Common
                     s = DocBaSo(ba, n >= 1000) + HangNghin[System.Math.Min(nhom, 3)] + (s == "" ? "" : " " + s);
             }
             s = s.Trim();
+            if (bAm) s = "âm " + s;
             s = char.ToUpper(s[0]) + s.Substring(1);
             return bDong ? s + " đồng" : s;
         }
