@@ -197,14 +197,14 @@ namespace LorsaFen
             {
                 if (dtNgay.DayOfWeek == DayOfWeek.Saturday)
                 {
-                    if (AppVariable.Saturday_Is_Working)
+                    if (!AppVariable.Saturday_Is_Working)
                     {
                         dtNgay = dtNgay.AddDays(2);
                     }
                 }
                 if (dtNgay.DayOfWeek == DayOfWeek.Sunday)
                 {
-                    dtNgay = dtNgay.AddDays(2);
+                    dtNgay = dtNgay.AddDays(1);
                 }
                 return dtNgay;
             }
