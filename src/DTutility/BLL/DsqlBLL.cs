@@ -17,7 +17,7 @@ namespace DTutility.BLL
             DataTable dt = SelectTable(strSelect + " WHERE " + strWhere);
             if (dt.Rows.Count == 0 || dt.Rows[0][0] == DBNull.Value)
                 return 0;
-            return Convert.ToInt32(Convert.ToDouble(dt.Rows[0][0].ToString().Trim(), System.Globalization.CultureInfo.InvariantCulture));
+            return Convert.ToInt32(Convert.ToDouble(Convert.ToString(dt.Rows[0][0], System.Globalization.CultureInfo.InvariantCulture).Trim(), System.Globalization.CultureInfo.InvariantCulture));
         }
     }
 }
