@@ -185,11 +185,6 @@ namespace LorsaFen.GUI
                if (gdvListData.RowCount > 0)
                {
                    if (!Messages.ShowYesNo("Bạn muốn tạo lại danh sách đăng ký mã cá biệt..")) return;
-
-                   objLibrary_Dang_Ky_Ca_BietBLL.Delete_MaCaBiet_Of_AnPham(_Ma_HD, _Ma_Sach);
-                  
-                   dtMaCaBiet.Rows.Clear();
-                   dtMaCaBiet.AcceptChanges();
                }
 
                string strSoHieuAnPham = _MaKho_MaCaBiet.Trim().PadLeft(3, 'S').Substring(0, 3);
@@ -201,6 +196,13 @@ namespace LorsaFen.GUI
                frmNewMaCaBiet.ShowDialog();
                if (!frmNewMaCaBiet.SuccessFull) return;
 
+               if (gdvListData.RowCount > 0)
+               {
+                   objLibrary_Dang_Ky_Ca_BietBLL.Delete_MaCaBiet_Of_AnPham(_Ma_HD, _Ma_Sach);
+                  
+                   dtMaCaBiet.Rows.Clear();
+                   dtMaCaBiet.AcceptChanges();
+               }
 
                string _Ma_Kho = _MaKho_MaCaBiet.Trim().PadLeft(3, 'S').Substring(0, 3);
                int _So_Dang_Ky = frmNewMaCaBiet.Tu_So_Hieu;
@@ -317,7 +319,6 @@ namespace LorsaFen.GUI
                
                  for (int i = 0; i < gdvListData.RowCount; i++)
                  {
-                     MessageBox.Show(gdvListData.Rows[i].Cells["chon"].Value.ToString().Trim());
                     if (gdvListData.Rows[i].Cells["chon"].Value.ToString().Trim() == "1")
                      {
                          _ID = System.Convert.ToInt32(gdvListData.Rows[i].Cells["ma_id"].Value);
@@ -327,6 +328,7 @@ namespace LorsaFen.GUI
                          i--;
                      }
                  }
+                 dtMaCaBiet.AcceptChanges();
 
                  gdvListData.Refresh();
                  this.ActiveControl = gdvListData;
