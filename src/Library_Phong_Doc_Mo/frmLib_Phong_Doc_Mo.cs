@@ -153,7 +153,7 @@ namespace LorsaFen.GUI
 
                 for (int i = 0; i < this.dtList.Rows.Count; i++)
                 {
-                    if (this.dtList.Rows[i]["ma_the_doc"].ToString().Trim() == this.objTheDoc.Ma)
+                    if (this.dtList.Rows[i]["ma_the_doc"].ToString().Trim() == this.objTheDoc.Ma && this.dtList.Rows[i]["active"].ToString().Trim() == "0")
                     {
                         string strGio0 = ConvertData.DateToHour(DateTime.Now);
                         this.dtList.Rows[i]["ngay0"] = this.ngay_lam_viec.Text.Trim();
@@ -266,6 +266,7 @@ namespace LorsaFen.GUI
             {
                 this.objLibrary_Phong_Doc_MoBLL.Delete(this.gdvListData.CurrentRow.Cells["ma_hd"].Value.ToString());
                 this.gdvListData.Rows.Remove(this.gdvListData.CurrentRow);
+                this.dtList.AcceptChanges();
                 this.gdvListData.Refresh();
             }
             catch (Exception ex)
