@@ -56,6 +56,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
     readonly Packets io = new(client.GetStream());
     NpgsqlConnection? pg;
     string db = "LorsaFen", loginDb = "LorsaFen";
+    bool tran;                                                                                // a transaction is open
 
     public static void Log(string s) { lock (Inv) Console.WriteLine($"{DateTime.Now:HH:mm:ss} {s}"); }
 
@@ -69,7 +70,8 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
                 try
                 {
                     if (pg != null && pg.FullState != ConnectionState.Open) { pg.Dispose(); pg = ds.OpenConnection(); UseDb(null, db); }
-                    if ((m.Status & 0x18) != 0 && pg != null && db != loginDb) UseDb(null, loginDb);   // RESETCONNECTION
+                    if ((m.Status & 0x18) != 0 && pg != null && tran) Tran(null, 8);                   // RESETCONNECTION
+                    if ((m.Status & 0x18) != 0 && pg != null && db != loginDb) UseDb(null, loginDb);
                     switch (m.Type)
                     {
                         case 0x12: PreLogin(w); break;
@@ -77,6 +79,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
                         case 0x01: Batch(w, m.Data); break;
                         case 0x03: Rpc(w, m.Data); break;
                         case 0x06: w.Done(0xFD, 0x20, 0, 0); break;                                   // ATTENTION
+                        case 0x0E: Tran(w, BitConverter.ToUInt16(m.Data, BitConverter.ToInt32(m.Data, 0))); w.Done(0xFD, 0, 0, 0); break;
                         default: throw new NotSupportedException($"TDS message type {m.Type}");
                     }
                 }
@@ -125,6 +128,18 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
         w.Env(1, loginDb, "master"); w.EnvCollation(); w.Env(2, "us_english", ""); w.Env(4, size.ToString(Inv), "4096");
         w.LoginAck(); w.Done(0xFD, 0, 0, 0);
         return size;
+    }
+
+    /// <summary>Transaction manager request: 5 begins, 7 commits, 8 rolls back; answered with its ENVCHANGE (8, 9, 10).</summary>
+    void Tran(Wr? w, int request)
+    {
+        if (request is not (5 or 7 or 8)) throw new NotSupportedException($"transaction manager request {request}");
+        using (var cmd = new NpgsqlCommand(request == 5 ? "BEGIN" : request == 7 ? "COMMIT" : "ROLLBACK", pg)) cmd.ExecuteNonQuery();
+        tran = request == 5;
+        if (w == null) return;
+        w.Write((byte)0xE3); w.Write((ushort)11); w.Write((byte)(request == 5 ? 8 : request + 2));    // new value, old value
+        if (request == 5) { w.Write((byte)8); w.Write(1L); w.Write((byte)0); }
+        else { w.Write((byte)0); w.Write((byte)8); w.Write(1L); }
     }
 
     static string Schema(string dbName) => Regex.Replace(dbName.ToLowerInvariant(), @"[^a-z0-9_]", "");

@@ -265,11 +265,13 @@ namespace LorsaFen.DAL
                 using (SqlConnection cnn = new SqlConnection(this.ConnectionString))
                 {
                     cnn.Open();
+                    SqlTransaction tran = cnn.BeginTransaction();
+                    List<KeyValuePair<DataRow, int>> lstNew = new List<KeyValuePair<DataRow, int>>();
 
                     // Xoá các dòng chi tiết đã bỏ
                     if (dtDeleted != null)
                     {
-                        SqlCommand cmdDel = new SqlCommand("sp_Library_Du_Toan_Chi_Tiet_Del", cnn);
+                        SqlCommand cmdDel = new SqlCommand("sp_Library_Du_Toan_Chi_Tiet_Del", cnn, tran);
                         cmdDel.CommandType = CommandType.StoredProcedure;
                         for (int i = 0; i < dtDeleted.Rows.Count; i++)
                         {
@@ -280,13 +282,16 @@ namespace LorsaFen.DAL
                             cmdDel.Parameters.Add("@ma_id", SqlDbType.Int).Value = iMaId;
                             cmdDel.ExecuteNonQuery();
                         }
-                        dtDeleted.Rows.Clear();
-                        dtDeleted.AcceptChanges();
                     }
 
-                    if (dtChiTiet == null) return true;
+                    if (dtChiTiet == null)
+                    {
+                        tran.Commit();
+                        ClearDeleted(dtDeleted);
+                        return true;
+                    }
 
-                    SqlCommand cmd = new SqlCommand("sp_Library_Du_Toan_Chi_Tiet_InsUpd", cnn);
+                    SqlCommand cmd = new SqlCommand("sp_Library_Du_Toan_Chi_Tiet_InsUpd", cnn, tran);
                     cmd.CommandType = CommandType.StoredProcedure;
                     for (int i = 0; i < dtChiTiet.Rows.Count; i++)
                     {
@@ -319,10 +324,16 @@ namespace LorsaFen.DAL
                         if (strFlag == "N")
                         {
                             // Dòng mới: ghi lại khoá để lần lưu sau là sửa chứ không thêm lặp
-                            row["ma_id"] = Convert.ToInt32(param.Value);
-                            row["ma_hd"] = strIDMaHD;
+                            lstNew.Add(new KeyValuePair<DataRow, int>(row, Convert.ToInt32(param.Value)));
                         }
                     }
+                    tran.Commit();
+                    foreach (KeyValuePair<DataRow, int> item in lstNew)
+                    {
+                        item.Key["ma_id"] = item.Value;
+                        item.Key["ma_hd"] = strIDMaHD;
+                    }
+                    ClearDeleted(dtDeleted);
                     dtChiTiet.AcceptChanges();
                 }
                 return true;
@@ -344,6 +355,13 @@ namespace LorsaFen.DAL
         }
 
         #endregion
+
+        private static void ClearDeleted(DataTable dtDeleted)
+        {
+            if (dtDeleted == null) return;
+            dtDeleted.Rows.Clear();
+            dtDeleted.AcceptChanges();
+        }
 
         private static int ToInt(object value)
         {
