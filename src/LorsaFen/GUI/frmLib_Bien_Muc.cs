@@ -190,7 +190,7 @@ namespace LorsaFen.GUI
                         cbKhoiHoc.SelectedIndex = index;
                     }
                     cbLinhVuc.SelectedValueWithDataSource = objEntity.Ma_Linh_Vuc;
-                    Common.CheckValidCodeInput.Get_Ten_From_CodeValue(CommonTable.dtTV_Dm_LinhVuc, objEntity.Ma_Linh_Vuc, "ma", "ten", "ky_hieu");
+                    Common.CheckValidCodeInput.Get_Ten_From_CodeValue(CommonTable.dtTV_Dm_Kho, objEntity.Ma_Linh_Vuc, "ma", "ten", "ky_hieu");
                     cbLinhVuc.Text = Common.CheckValidCodeInput.Get_Value_Ten();
                     index = -1;
                     for (int i = 0; i < CommonTable.dtDm_MonHoc.Rows.Count; i++)
