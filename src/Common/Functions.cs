@@ -28,6 +28,22 @@ namespace Common
             return (dTo.Date - dFrom.Date).Days;
         }
 
+        // Gia tri tim kiem dat trong LIKE '...' cua RowFilter: nhay don nhan doi, ky tu dai dien va ngoac vuong dat trong [ ]
+        public static string EscapeLikeValue(string value)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in value)
+            {
+                if (c == '\'')
+                    sb.Append("''");
+                else if (c == '[' || c == ']' || c == '*' || c == '%')
+                    sb.Append('[').Append(c).Append(']');
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
         static readonly string[] ChuSo = { "không", "một", "hai", "ba", "bốn", "năm", "sáu", "bảy", "tám", "chín" };
         static readonly string[] HangNghin = { "", " nghìn", " triệu", " tỷ" };
 

@@ -56,9 +56,9 @@ namespace LorsaFen.GUI
             if (dtBienMuc == null) return;
             string f_strFilter = "(1=1)";
             if (f_ten.Text.Trim() != "")
-                f_strFilter += " And (ten LIKE '%" + f_ten.Text.Trim().Replace("'", "''") + "%')";
+                f_strFilter += " And (ten LIKE '%" + Functions.EscapeLikeValue(f_ten.Text.Trim()) + "%')";
             if (f_tac_gia.Text.Trim() != "")
-                f_strFilter += " And (tac_gia LIKE '%" + f_tac_gia.Text.Trim().Replace("'", "''") + "%')";
+                f_strFilter += " And (tac_gia LIKE '%" + Functions.EscapeLikeValue(f_tac_gia.Text.Trim()) + "%')";
             dtBienMuc.DefaultView.RowFilter = f_strFilter;
         }
 
