@@ -88,11 +88,11 @@ namespace LorsaFen.GUI
             string strRowFilter = "(1=1)";
             if (txtMaThe.Text.Trim() != "")
             {
-                strRowFilter = strRowFilter + " And (serial LIKE '" + txtMaThe.Text.Trim().Replace("'", "''") + "%')";
+                strRowFilter = strRowFilter + " And (serial LIKE '" + Functions.EscapeLikeValue(txtMaThe.Text.Trim()) + "%')";
             }
             if (txtTenChuThe.Text.Trim() != "")
             {
-                strRowFilter = strRowFilter + " And (ten LIKE '%" + txtTenChuThe.Text.Trim().Replace("'", "''") + "%')";
+                strRowFilter = strRowFilter + " And (ten LIKE '%" + Functions.EscapeLikeValue(txtTenChuThe.Text.Trim()) + "%')";
             }
             dtMain.DefaultView.RowFilter = strRowFilter;
             lblSoBanGhi.Text = gdvListData.RowCount.ToString().Trim();
