@@ -479,12 +479,23 @@ namespace LorsaFen.GUI
         private void cbLopHoc_SelectedIndexChanged(object sender, EventArgs e)
         {
             string sDieuKienLoc_LoaiThe = "(1=1)";
+            if (ckbGiaoVien.Checked == true)
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '" + "0".ToString().Trim() + "')";
+            if (ckbHocSinh.Checked == true)
+            {
             sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '" + "1".ToString().Trim() + "')";
             if (cbLopHoc.SelectedIndex != -1)
             {
                 sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "AND (ghi_chu0 = '" + cbLopHoc.Text.Replace("'", "''") + "') ";
                 sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "AND (ghi_chu = '" + cbNamHoc.Text.Replace("'", "''") + "') ";
             }
+            }
+            if (ckbKhac.Checked == true)
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '" + "2".ToString().Trim() + "')";
+            if (txtMaThe.Text.Trim() != "")
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (serial LIKE '" + txtMaThe.Text.Trim().Replace("'", "''") + "%')";
+            if (txtTenChuThe.Text.Trim() != "")
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ten LIKE '%" + txtTenChuThe.Text.Trim().Replace("'", "''") + "%')";
 
             CommonTable.dtTV_TheDoc.DefaultView.RowFilter = sDieuKienLoc_LoaiThe;
             if (CommonTable.dtTV_TheDoc.DefaultView.Count == 0)
