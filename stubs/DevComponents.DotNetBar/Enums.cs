@@ -30,7 +30,7 @@ namespace DevComponents.DotNetBar
     {
         F2 = Keys.F2, F3 = Keys.F3, F4 = Keys.F4, F5 = Keys.F5, F7 = Keys.F7, F8 = Keys.F8, F10 = Keys.F10,
         CtrlA = Keys.Control | Keys.A, CtrlB = Keys.Control | Keys.B, CtrlF = Keys.Control | Keys.F,
-        CtrlG = Keys.Control | Keys.G, CtrlH = Keys.Control | Keys.H, CtrlP = Keys.Control | Keys.P,
+        CtrlG = Keys.Control | Keys.G, CtrlH = Keys.Control | Keys.H, CtrlN = Keys.Control | Keys.N, CtrlP = Keys.Control | Keys.P,
         CtrlQ = Keys.Control | Keys.Q, CtrlS = Keys.Control | Keys.S, CtrlW = Keys.Control | Keys.W,
         AltUp = Keys.Alt | Keys.Up, AltDown = Keys.Alt | Keys.Down, AltLeft = Keys.Alt | Keys.Left, AltRight = Keys.Alt | Keys.Right,
         AltUpArrow = AltUp, AltDownArrow = AltDown, AltLeftArrow = AltLeft, AltRightArrow = AltRight

@@ -110,7 +110,7 @@ namespace LorsaFen.GUI
             this.btnCreate.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
             this.btnCreate.Name = "btnCreate";
             this.btnCreate.RibbonWordWrap = false;
-            this.btnCreate.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
+            this.btnCreate.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlN);
             this.btnCreate.Text = "Tạo số nhảy cho năm";
             this.btnCreate.Click += new System.EventHandler(this.btnCreate_Click);
             // 
