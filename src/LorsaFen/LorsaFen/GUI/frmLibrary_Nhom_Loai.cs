@@ -658,6 +658,11 @@ namespace LorsaFen.GUI
 
                 m_fNewEdit = "";
                 SetEnabledControl(false);
+                TreeNode[] tnCurrent = tvwList.Nodes.Find(m_sCurrentID, true);
+                if (tnCurrent.Length > 0)
+                {
+                    tvwList.SelectedNode = tnCurrent[0];
+                }
                 ActiveControl = tvwList;
                 tvwList.Refresh();
             }
@@ -671,6 +676,7 @@ namespace LorsaFen.GUI
         {
             m_fNewEdit = "";
             this.SetEnabledControl(false);
+            DisplayEntity(m_sCurrentID);
             ActiveControl = tvwList;
             tvwList.Refresh();
         }
