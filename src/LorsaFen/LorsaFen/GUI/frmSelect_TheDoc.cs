@@ -377,6 +377,14 @@ namespace LorsaFen.GUI
                 strFileter += "AND (ghi_chu0 = '" + cbLopHoc.Text + "') ";
                 strFileter += "AND (ghi_chu = '" + cbNamHoc.Text + "') ";
             }
+            if (txtMaTheDoc.Text.Trim() != "")
+            {
+                strFileter += "And (serial LIKE '" + txtMaTheDoc.Text.Trim().Replace("'", "''") + "%')";
+            }
+            if (txtTenChuThe.Text.Trim() != "")
+            {
+                strFileter += "And (ten LIKE '%" + txtTenChuThe.Text.Trim().Replace("'", "''") + "%')";
+            }
             CommonTable.dtTV_TheDoc.DefaultView.RowFilter = strFileter;
             if (CommonTable.dtTV_TheDoc.DefaultView.Count == 0)
             {
@@ -404,6 +412,11 @@ namespace LorsaFen.GUI
                 if (ckbHocSinh.Checked)
                 {
                     strFilter += " And (ma_loai_the = '1')";
+                    if (cbLopHoc.SelectedIndex != -1)
+                    {
+                        strFilter += " AND (ghi_chu0 = '" + cbLopHoc.Text + "') ";
+                        strFilter += " AND (ghi_chu = '" + cbNamHoc.Text + "') ";
+                    }
                 }
                 if (ckbKhac.Checked)
                 {
