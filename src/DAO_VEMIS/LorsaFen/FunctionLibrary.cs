@@ -161,6 +161,7 @@ namespace LorsaFen
                 objEntity.Hansd_Toi = arrDtr[0]["hansd_toi"].ToString();
                 objEntity.Ghi_Chu0 = arrDtr[0]["ghi_chu0"].ToString();
                 objEntity.Ghi_Chu1 = arrDtr[0]["ghi_chu1"].ToString();
+                objEntity.Ma_Trang_Thai = arrDtr[0]["ma_trang_thai"].ToString();
 
                 return true;
             }

@@ -354,6 +354,19 @@ namespace LorsaFen.GUI
                     Refresh_Infor_TheDoc();
                     Load_Data_From_DB(m_strCurrentID_The);
 
+                    if (objTheDoc.Ma_Trang_Thai ==
+                         Convert.ToInt32(TrangThaiTheDoc.CAM_MUON).ToString())
+                    {
+                        btnChonMaCaBiet.Enabled = false;
+                        txtMaCaBiet.ReadOnly = true;
+                        MessageBox.Show("Thẻ đọc này trong trạng thái cấm mượn.", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    else
+                    {
+                        btnChonMaCaBiet.Enabled = true;
+                        txtMaCaBiet.ReadOnly = false;
+                    }
+
                     this.ActiveControl = txtMaCaBiet;
                     txtMaCaBiet.Focus();
                 }
