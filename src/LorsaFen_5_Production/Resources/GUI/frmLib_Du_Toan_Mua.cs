@@ -1695,6 +1695,10 @@ namespace LorsaFen.GUI
 				{
 					DisplayEntity("");
 				}
+				else
+				{
+					DisplayEntity(m_sCurrentID);
+				}
 			}
 			catch (Exception ex)
 			{
@@ -2156,6 +2160,7 @@ namespace LorsaFen.GUI
 				
 				dtDetails.Rows.Add(dr);
 				dtDetails.AcceptChanges();
+				Refresh_Tien_When_ChangeInGrid();
 
 				gdvChiTiet.Refresh();
 				so_khoan_muc.Int = gdvChiTiet.RowCount;
