@@ -243,12 +243,12 @@ namespace LorsaFen.GUI
                 strRowFilter = "(1=1)";
                 if (this.f_ten.Text.Trim() != "")
                 {
-                    strRowFilter = strRowFilter + " And (hoten LIKE '%" + this.f_ten.Text.Trim().Replace("'", "''") + "%')";
+                    strRowFilter = strRowFilter + " And (hoten LIKE '%" + Functions.EscapeLikeValue(this.f_ten.Text.Trim()) + "%')";
                 }
                 //-------------
                 if (this.f_serial.Text.Trim() != "")
                 {
-                    strRowFilter = strRowFilter + " And (ma LIKE '" + this.f_serial.Text.Trim().Replace("'", "''") + "%')";
+                    strRowFilter = strRowFilter + " And (ma LIKE '" + Functions.EscapeLikeValue(this.f_serial.Text.Trim()) + "%')";
                 }
                 //-------------
                 if (strRowFilter == "(1=1)") strRowFilter = "";

@@ -265,12 +265,12 @@ namespace LorsaFen.GUI
 
             if (txtMaThe.Text.Trim() != "")
             {
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (serial LIKE '" + txtMaThe.Text.Trim().Replace("'", "''") + "%')";
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (serial LIKE '" + Functions.EscapeLikeValue(txtMaThe.Text.Trim()) + "%')";
 
             }
             if (txtTenChuThe.Text.Trim() != "")
             {
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ten LIKE '%" + txtTenChuThe.Text.Trim().Replace("'", "''") + "%')";
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ten LIKE '%" + Functions.EscapeLikeValue(txtTenChuThe.Text.Trim()) + "%')";
 
             }
             CommonTable.dtTV_TheDoc.DefaultView.RowFilter = sDieuKienLoc_LoaiThe;
@@ -493,9 +493,9 @@ namespace LorsaFen.GUI
             if (ckbKhac.Checked == true)
                 sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '" + "2".ToString().Trim() + "')";
             if (txtMaThe.Text.Trim() != "")
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (serial LIKE '" + txtMaThe.Text.Trim().Replace("'", "''") + "%')";
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (serial LIKE '" + Functions.EscapeLikeValue(txtMaThe.Text.Trim()) + "%')";
             if (txtTenChuThe.Text.Trim() != "")
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ten LIKE '%" + txtTenChuThe.Text.Trim().Replace("'", "''") + "%')";
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ten LIKE '%" + Functions.EscapeLikeValue(txtTenChuThe.Text.Trim()) + "%')";
 
             CommonTable.dtTV_TheDoc.DefaultView.RowFilter = sDieuKienLoc_LoaiThe;
             if (CommonTable.dtTV_TheDoc.DefaultView.Count == 0)

@@ -304,11 +304,11 @@ namespace LorsaFen.GUI
                 }
                 if (txtMaTheDoc.Text.Trim() != "")
                 {
-                    strFileter += "And (serial LIKE '" + txtMaTheDoc.Text.Trim().Replace("'", "''") + "%')";
+                    strFileter += "And (serial LIKE '" + Functions.EscapeLikeValue(txtMaTheDoc.Text.Trim()) + "%')";
                 }
                 if (txtTenChuThe.Text.Trim() != "")
                 {
-                    strFileter += "And (ten LIKE '%" + txtTenChuThe.Text.Trim().Replace("'", "''") + "%')";
+                    strFileter += "And (ten LIKE '%" + Functions.EscapeLikeValue(txtTenChuThe.Text.Trim()) + "%')";
                 }
                 CommonTable.dtTV_TheDoc.DefaultView.RowFilter = strFileter;
                 if (CommonTable.dtTV_TheDoc.DefaultView.Count == 0)
@@ -379,11 +379,11 @@ namespace LorsaFen.GUI
             }
             if (txtMaTheDoc.Text.Trim() != "")
             {
-                strFileter += "And (serial LIKE '" + txtMaTheDoc.Text.Trim().Replace("'", "''") + "%')";
+                strFileter += "And (serial LIKE '" + Functions.EscapeLikeValue(txtMaTheDoc.Text.Trim()) + "%')";
             }
             if (txtTenChuThe.Text.Trim() != "")
             {
-                strFileter += "And (ten LIKE '%" + txtTenChuThe.Text.Trim().Replace("'", "''") + "%')";
+                strFileter += "And (ten LIKE '%" + Functions.EscapeLikeValue(txtTenChuThe.Text.Trim()) + "%')";
             }
             CommonTable.dtTV_TheDoc.DefaultView.RowFilter = strFileter;
             if (CommonTable.dtTV_TheDoc.DefaultView.Count == 0)
@@ -424,11 +424,11 @@ namespace LorsaFen.GUI
                 }
                 if (txtTenChuThe.Text.Trim() != "")
                 {
-                    strFilter += " And (ten LIKE '" + txtTenChuThe.Text.Trim().Replace("'", "''") + "%')";
+                    strFilter += " And (ten LIKE '" + Functions.EscapeLikeValue(txtTenChuThe.Text.Trim()) + "%')";
                 }
                 if (txtMaTheDoc.Text.Trim() != "")
                 {
-                    strFilter += " And (serial LIKE '" + txtMaTheDoc.Text.Trim().Replace("'", "''") + "%')";
+                    strFilter += " And (serial LIKE '" + Functions.EscapeLikeValue(txtMaTheDoc.Text.Trim()) + "%')";
                 }
                 if (strFilter == "(1=1)")
                 {

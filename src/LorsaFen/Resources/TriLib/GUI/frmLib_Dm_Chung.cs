@@ -259,11 +259,11 @@ namespace LorsaFen.GUI
                 string string_filter = "(table_name LIKE '" + Defa_Table_Name + "%')";
                 if (f_ky_hieu.Text.Trim() != "")
                 {
-                    string_filter = string_filter + "And (ky_hieu LIKE '" + f_ky_hieu.Text.Trim().Replace("'", "''") + "%')";
+                    string_filter = string_filter + "And (ky_hieu LIKE '" + Common.Functions.EscapeLikeValue(f_ky_hieu.Text.Trim()) + "%')";
                 }
                 if (f_ten.Text.Trim() != "")
                 {
-                    string_filter = string_filter + "And (ten LIKE '%" + f_ten.Text.Trim().Replace("'", "''") + "%')";
+                    string_filter = string_filter + "And (ten LIKE '%" + Common.Functions.EscapeLikeValue(f_ten.Text.Trim()) + "%')";
                 }
 
                 CommonTable.dtLibrary_Dm_Chung.DefaultView.RowFilter = string_filter;
