@@ -324,6 +324,7 @@ namespace LorsaFen.GUI
                     gdvListData.Rows.RemoveAt(i);
                     gdvListData.Refresh();
                 }
+                CommonTable.dtTV_TheDoc.AcceptChanges();
                 gdvListData.Refresh();
                 this.ActiveControl = gdvListData;
             }
