@@ -85,6 +85,7 @@ namespace LorsaFen.Tests
                 d.OnForm = f => f.BeginInvoke((Action)(() => Fill(f, strSerial)));
                 SelectRow(grid, "ma_sach", strMaSach);
                 UI.Call(form, "btnMaCaBiet_Click");
+                Assert.DoesNotContain("Exception", d.All);
             }
             // saved, renumbered and saved again: the same three copies with the new numbers
             DataTable dtCopies = TestDb.Select("Select ky_hieu_ca_biet, ma_ca_biet from library_dang_ky_ca_biet Where ma_hd = '" + strSerial + "' Order by 1");
@@ -128,6 +129,11 @@ namespace LorsaFen.Tests
                 UI.Call(f, "btnSave_Click");
                 UI.Call(f, "btnReset_MaCaBiet_Click");               // "Đánh lại mã cá biệt", then "Ghi" again
                 UI.Call(f, "btnSave_Click");
+                UI.Call(f, "btnAdd_Click");                          // a code added by mistake, ticked and removed, then "Ghi"
+                DataGridView g = Field<DataGridView>(f, "gdvListData");
+                g.Rows[g.RowCount - 1].Cells["chon"].Value = 1;
+                UI.Call(f, "btnRemove_Click");
+                UI.Call(f, "btnSave_Click");
                 f.Close();
             }
             else
@@ -166,6 +172,9 @@ namespace LorsaFen.Tests
             string strMa = TitleWithCopies("895.922");
             frmLib_Print_AnPham form = UI.Open(new frmLib_Print_AnPham());
             DataTable dtBienMuc = Field<DataTable>(form, "dtBienMuc");
+            Field<TextBox>(form, "f_ten").Text = "Đất rừng [";         // a bracket is searched as typed
+            Assert.Equal(0, dtBienMuc.DefaultView.Count);
+            Field<TextBox>(form, "f_ten").Text = "";
             using (Dialogs d = new Dialogs())
             {
                 UI.Call(form, "btnPhich_TacGia_Click");

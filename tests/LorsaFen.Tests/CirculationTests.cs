@@ -327,6 +327,11 @@ namespace LorsaFen.Tests
                     Scan(form, sach1);
                     Scan(form, sach2);
                     Assert.Contains("Bạn không mượn được số lượng ấn phẩm quá số lượng giới hạn của thẻ đọc", d.All);
+
+                    // the banned card typed into the card box is refused as when picked from the list
+                    Type(form, "txtMaTheDoc", camMuon, "txtMaTheDoc_KeyDown");
+                    Assert.Equal(2, d.Texts.FindAll(t => t == "Thẻ đọc này trong trạng thái cấm mượn.").Count);
+                    Assert.True(UI.Field<TextBox>(form, "txtMaCaBiet").ReadOnly);
                     form.Close();
                 }
             }
@@ -367,6 +372,13 @@ namespace LorsaFen.Tests
             Assert.Equal(1, luot.Rows.Count);
             Assert.Equal(Today, luot.Rows[0]["ngay0"]);
             Assert.Equal(1, Convert.ToInt32(luot.Rows[0]["active"]));
+
+            // back the same day: a new visit, the first one keeps its leaving time
+            using (new Dialogs())
+                ReadingRoom(the).Close();
+            luot = Visits(the);
+            Assert.Equal(2, luot.Rows.Count);
+            Assert.Equal(1, luot.Select("active = 0").Length);
         }
 
         // 5.2: a mistaken reading-room entry is deleted after Yes, kept after No
@@ -384,9 +396,15 @@ namespace LorsaFen.Tests
             using (new Dialogs(DialogResult.No))
                 UI.Call(form, "btnDelete_Click");
             Assert.Equal(1, Visits(the).Rows.Count);
-            using (new Dialogs())
+            string the2 = Card("0");
+            using (Dialogs d = new Dialogs())
+            {
                 UI.Call(form, "btnDelete_Click");
+                Type(form, "ma_the_doc", the2, "ma_the_doc_KeyDown");        // the next reader comes in
+                Assert.DoesNotContain("Exception", d.All);
+            }
             Assert.Equal(0, Visits(the).Rows.Count);
+            Assert.Equal(1, Visits(the2).Rows.Count);
             form.Close();
         }
 

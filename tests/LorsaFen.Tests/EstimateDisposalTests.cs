@@ -101,8 +101,15 @@ namespace LorsaFen.Tests
                 UI.Field<TextBox_Numeric>(form, "txtSL").Double = 3;
                 UI.Field<TextBox_Numeric>(form, "txtGia").Double = 50000;
                 UI.Call(form, "cmdSave_Click");
+                Assert.Equal(150000d, UI.Field<TextBox_Numeric>(form, "tong_tien").Double);
                 UI.Call(form, "btnSave_Click");
                 Assert.Equal(2, d.Texts.Count);
+
+                // an edit given up shows the estimate as saved
+                UI.Call(form, "btnEdit_Click");
+                UI.Field<TextBox>(form, "dien_giai").Text = "Mua sách giáo khoa";
+                UI.Call(form, "btnCancel_Click");
+                Assert.Equal("Mua từ điển", UI.Field<TextBox>(form, "dien_giai").Text);
 
                 DataRow line = TestDb.Select(strLines).Rows.Cast<DataRow>().Single();
                 Assert.Equal(150000d, line["thanh_tien"]);

@@ -279,6 +279,23 @@ namespace LorsaFen.Tests
             Assert.NotNull(Card(strLoan));
             Assert.Null(Card(strFree));
             Assert.Null(Card(strFree2));
+
+            // the loan form then picks the card kept from the same card list
+            frmLib_Muon_Tra loan = UI.Open(new frmLib_Muon_Tra(KindOfLoaiMuon.VE_NHA));
+            using (Dialogs d = new Dialogs())
+            {
+                d.OnForm = f =>
+                {
+                    UI.Field<TextBox>(f, "txtMaTheDoc").Text = strLoan;
+                    DataGridView grid = UI.Field<DataGridView>(f, "gdvListData");
+                    grid.CurrentCell = grid.Rows[0].Cells["serial"];
+                    ((frmSelect_TheDoc)f).ID = strMaLoan;
+                    UI.Call(f, "btnSelect_Click");
+                };
+                UI.Call(loan, "btnChonTheDoc_Click");
+            }
+            Assert.Equal(strMaLoan, UI.Field<LorsaFen.Entity.Library_The_Doc>(loan, "objTheDoc").Ma);
+            loan.Close();
         }
 
         // 3.12
