@@ -366,6 +366,7 @@ namespace LorsaFen.GUI
         {
             m_fNewEdit = "";
             SetEnabledControl(false);
+            DisplayEntity(m_sCurrentID);
 
             this.ActiveControl = gdvListData;
             gdvListData.Refresh();
