@@ -51,7 +51,7 @@ namespace LorsaFen.Tests
             return strMa;
         }
 
-        // 4.1 with 9.1-9.4: two new titles on one voucher, the first catalogued, three accession numbers for it
+        // two new titles on one voucher, the first catalogued, three accession numbers for it
         [Fact]
         public void New_intake_takes_two_titles_catalogues_one_and_registers_its_three_accession_numbers()
         {
@@ -140,7 +140,7 @@ namespace LorsaFen.Tests
                 UI.Call(f, "btnSave_Click");                         // frmLib_MaCaBiet_New: "Ghi nhận" the proposed numbers
         }
 
-        // 4.3: the Excel intake saves the good rows; a date not in dd/mm/yyyy is reported and its row skipped
+        // the Excel intake saves the good rows; a date not in dd/mm/yyyy is reported and its row skipped
         [Fact]
         public void Excel_intake_reports_a_wrong_date_and_skips_the_row()
         {
@@ -165,7 +165,7 @@ namespace LorsaFen.Tests
             form.Close();
         }
 
-        // 4.5: catalogue cards of the ticked titles, each listing its accession numbers; nothing ticked is refused
+        // catalogue cards of the ticked titles, each listing its accession numbers; nothing ticked is refused
         [Fact]
         public void Catalogue_cards_are_printed_for_the_ticked_titles_only()
         {
@@ -192,7 +192,7 @@ namespace LorsaFen.Tests
             form.Close();
         }
 
-        // 4.6-4.8: accession labels (A4 and decal 110), shelf labels and spine labels of the copies chosen for printing;
+        // accession labels (A4 and decal 110), shelf labels and spine labels of the copies chosen for printing;
         // nothing ticked is refused, a spine label by class needs the title's DDC class
         [Fact]
         public void Labels_are_printed_for_the_ticked_copies_and_refused_when_none_is_ticked()
@@ -240,7 +240,7 @@ namespace LorsaFen.Tests
             form.Close();
         }
 
-        // 4.23: the next accession number of each store is shown and can be set; a number below 1 is refused
+        // the next accession number of each store is shown and can be set; a number below 1 is refused
         [Fact]
         public void Accession_counter_of_a_store_is_shown_and_set()
         {

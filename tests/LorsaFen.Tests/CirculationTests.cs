@@ -73,7 +73,7 @@ namespace LorsaFen.Tests
             Type(form, "txtMaCaBiet", strKyHieu, "txtMaCaBiet_KeyDown");
         }
 
-        // 5.5: a pupil borrows two books home (due date skips the library's holidays) and returns one by scanning it again
+        // a pupil borrows two books home (due date skips the library's holidays) and returns one by scanning it again
         [Fact]
         public void Pupil_borrows_two_books_home_and_returns_one()
         {
@@ -105,7 +105,7 @@ namespace LorsaFen.Tests
             Assert.Equal("9991", CopyRow(sach2)["ma_trang_thai"]);
         }
 
-        // 5.4: a teacher borrows a copy to read on site, due the same day; a code not in stock is refused
+        // a teacher borrows a copy to read on site, due the same day; a code not in stock is refused
         [Fact]
         public void Teacher_borrows_a_copy_to_read_on_site()
         {
@@ -125,7 +125,7 @@ namespace LorsaFen.Tests
             Assert.Equal("9991", CopyRow(sach)["ma_trang_thai"]);
         }
 
-        // 5.6: a guest rents a copy for a year at the rental rate, and the rental slip prints with the rate
+        // a guest rents a copy for a year at the rental rate, and the rental slip prints with the rate
         [Fact]
         public void Guest_rents_a_copy_and_the_rental_slip_prints()
         {
@@ -148,7 +148,7 @@ namespace LorsaFen.Tests
             Assert.Equal(ConvertData.DateToString(DateTime.Today.AddYears(1)), thue["ngay_hen_tra"]);
         }
 
-        // 5.7: renewing an overdue loan asks twice and extends it from its due date by the card type's days
+        // renewing an overdue loan asks twice and extends it from its due date by the card type's days
         [Fact]
         public void Overdue_loan_is_renewed_from_its_due_date()
         {
@@ -167,7 +167,7 @@ namespace LorsaFen.Tests
             Assert.Equal(ConvertData.DateToString(hanTra.AddDays(AppVariable.SoNgayMuonMax_SV)), muon["ngay_gia_han"]);
         }
 
-        // 5.8: a reader's loss is refused before the loan date, then written on the loan and the copy (status 9994)
+        // a reader's loss is refused before the loan date, then written on the loan and the copy (status 9994)
         [Fact]
         public void Reader_loses_a_borrowed_copy()
         {
@@ -193,7 +193,7 @@ namespace LorsaFen.Tests
             Assert.Equal(Today, copy["ngay_giam"]);
         }
 
-        // 5.9: a copy lent by mistake is recalled: the loan is deleted and the copy is back in stock
+        // a copy lent by mistake is recalled: the loan is deleted and the copy is back in stock
         [Fact]
         public void Copy_lent_by_mistake_is_recalled()
         {
@@ -210,7 +210,7 @@ namespace LorsaFen.Tests
             Assert.Equal("9990", CopyRow(sach)["ma_trang_thai"]);
         }
 
-        // 5.10: the loan slip lists the loans of the working date; a day without loans is refused
+        // the loan slip lists the loans of the working date; a day without loans is refused
         [Fact]
         public void Loan_slip_prints_the_loans_of_the_working_date()
         {
@@ -240,7 +240,7 @@ namespace LorsaFen.Tests
             }
         }
 
-        // 5.11: the reader's log lists the loans of the card, returned or not
+        // the reader's log lists the loans of the card, returned or not
         [Fact]
         public void Loan_log_shows_the_readers_loans_and_returns()
         {
@@ -264,7 +264,7 @@ namespace LorsaFen.Tests
             }
         }
 
-        // 5.3: a suspension fine recorded from the loan form (needs a card) stops the card from borrowing
+        // a suspension fine recorded from the loan form (needs a card) stops the card from borrowing
         [Fact]
         public void Suspension_fine_from_the_loan_form_stops_lending()
         {
@@ -352,7 +352,7 @@ namespace LorsaFen.Tests
             return TestDb.Select("Select * from vwLib_Phong_Doc_Mo Where so_the_doc = '" + strSerial + "'");
         }
 
-        // 5.1: a card scanned once checks the reader into the open reading room, again checks them out; an unknown card is refused
+        // a card scanned once checks the reader into the open reading room, again checks them out; an unknown card is refused
         [Fact]
         public void Reading_room_checks_a_reader_in_and_out()
         {
@@ -381,7 +381,7 @@ namespace LorsaFen.Tests
             Assert.Equal(1, luot.Select("active = 0").Length);
         }
 
-        // 5.2: a mistaken reading-room entry is deleted after Yes, kept after No
+        // a mistaken reading-room entry is deleted after Yes, kept after No
         [Fact]
         public void Mistaken_reading_room_entry_is_deleted()
         {
@@ -408,7 +408,7 @@ namespace LorsaFen.Tests
             form.Close();
         }
 
-        // 5.12: a copy in stock or on loan is written off as lost (loai_phieu 1, status 9994); an unknown code is refused
+        // a copy in stock or on loan is written off as lost (loai_phieu 1, status 9994); an unknown code is refused
         [Fact]
         public void Lost_copies_are_written_off()
         {
@@ -434,7 +434,7 @@ namespace LorsaFen.Tests
             }
         }
 
-        // 5.13: the search lists the copies lost (at stock-taking or by readers), not those disposed of, and prints them
+        // the search lists the copies lost (at stock-taking or by readers), not those disposed of, and prints them
         [Fact]
         public void Lost_copies_are_found_and_printed()
         {

@@ -78,7 +78,6 @@ namespace LorsaFen.Tests
             return form;
         }
 
-        // 4.10
         [Fact]
         public void Estimate_is_saved_with_its_line_and_deleted_and_an_empty_number_or_date_is_refused()
         {
@@ -122,7 +121,6 @@ namespace LorsaFen.Tests
             form.Close();
         }
 
-        // 4.11
         [Fact]
         public void Estimate_prints_its_lines_as_a_new_purchase_estimate()
         {
@@ -139,7 +137,6 @@ namespace LorsaFen.Tests
             form.Close();
         }
 
-        // 4.12
         [Fact]
         public void Ticked_lines_become_intake_lines_of_their_store_and_moving_them_again_is_reported()
         {
@@ -165,7 +162,6 @@ namespace LorsaFen.Tests
             form.Close();
         }
 
-        // 4.14
         [Fact]
         public void Copy_in_stock_is_written_off_and_a_copy_not_in_stock_is_refused()
         {
@@ -187,7 +183,6 @@ namespace LorsaFen.Tests
             Assert.Equal("9991", Stock.Copy(k + "-1")["ma_trang_thai"]);
         }
 
-        // 4.15, 4.16
         [Fact]
         public void Written_off_copies_are_found_by_date_and_accession_number_and_printed()
         {
@@ -214,7 +209,6 @@ namespace LorsaFen.Tests
             form.Close();
         }
 
-        // 4.22
         [Fact]
         public void Written_off_damaged_or_lost_copy_goes_back_to_stock_unless_the_user_says_no()
         {

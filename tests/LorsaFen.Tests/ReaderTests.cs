@@ -20,7 +20,6 @@ namespace LorsaFen.Tests
     {
         public ReaderTests() { TestDb.Init(); }
 
-        // 3.1
         [Fact]
         public void Teachers_from_PMIS_become_teacher_cards_and_a_known_number_is_reported_and_skipped()
         {
@@ -45,7 +44,6 @@ namespace LorsaFen.Tests
             Assert.Equal("Cũ", Card(strKnown)["ten"]);
         }
 
-        // 3.2
         [Fact]
         public void Pupils_of_a_chosen_class_become_pupil_cards_and_a_known_card_is_updated()
         {
@@ -79,7 +77,6 @@ namespace LorsaFen.Tests
             Assert.Equal("Huy", Card(strKnown)["ten"]);
         }
 
-        // 3.3
         [Fact]
         public void Excel_teacher_file_gives_cards_skipping_a_known_number_and_a_row_without_name()
         {
@@ -100,7 +97,6 @@ namespace LorsaFen.Tests
             Assert.Equal(3, CommonTable.dtTV_TheDoc.Select("serial LIKE 'XLGV%'").Length);
         }
 
-        // 3.4, 3.5
         [Fact]
         public void Excel_pupil_and_other_files_give_pupil_and_other_cards()
         {
@@ -117,7 +113,6 @@ namespace LorsaFen.Tests
             Assert.Equal("Thư viện tỉnh", card["ghi_chu0"]);
         }
 
-        // 3.6
         [Fact]
         public void Template_is_exported_with_the_header_the_import_reads()
         {
@@ -146,7 +141,6 @@ namespace LorsaFen.Tests
             File.Delete(strOut);
         }
 
-        // 3.7
         [Fact]
         public void Card_list_issues_edits_prints_and_deletes_a_card()
         {
@@ -179,7 +173,6 @@ namespace LorsaFen.Tests
             form.Close();
         }
 
-        // 3.8, 3.9
         [Fact]
         public void Fine_is_saved_printed_and_deleted_and_reversed_dates_or_an_unknown_card_are_refused()
         {
@@ -220,7 +213,6 @@ namespace LorsaFen.Tests
             form.Close();
         }
 
-        // 3.10
         [Fact]
         public void Renewal_sets_the_date_chosen_on_ticked_cards_and_the_dialog_refuses_a_bad_date()
         {
@@ -252,7 +244,6 @@ namespace LorsaFen.Tests
             Assert.Equal(new DateTime(2030, 6, 30), Card(strSerial)["hansd_toi"]);
         }
 
-        // 3.11
         [Fact]
         public void Deleting_ticked_cards_keeps_a_card_with_an_unreturned_loan()
         {
@@ -298,7 +289,6 @@ namespace LorsaFen.Tests
             loan.Close();
         }
 
-        // 3.12
         [Fact]
         public void Status_chosen_in_the_dialog_is_set_on_ticked_cards_and_a_cancelled_dialog_changes_nothing()
         {

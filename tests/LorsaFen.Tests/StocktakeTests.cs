@@ -66,7 +66,6 @@ namespace LorsaFen.Tests
             }
         }
 
-        // 4.17
         [Fact]
         public void Session_is_created_an_empty_name_is_refused_and_the_session_is_picked_again()
         {
@@ -94,7 +93,6 @@ namespace LorsaFen.Tests
             Assert.Equal(form.ID_Bien_Ban, again.ID_Bien_Ban);
         }
 
-        // 4.18
         [Fact]
         public void Copies_are_counted_by_accession_number_or_with_the_picker_and_a_counted_or_absent_copy_is_refused()
         {
@@ -132,7 +130,6 @@ namespace LorsaFen.Tests
             form.Close();
         }
 
-        // 4.19
         [Fact]
         public void Counted_list_shows_the_counted_copies_and_without_a_session_gives_no_data()
         {
@@ -150,7 +147,6 @@ namespace LorsaFen.Tests
             Assert.Equal("'DANH SÁCH ẤN PHẨM ĐÃ ĐƯỢC KIỂM KÊ'", report.DataDefinition.FormulaFields["gs_Title"].Text);
         }
 
-        // 4.20
         [Fact]
         public void Not_counted_list_shows_the_copies_of_the_store_left_out_of_the_session()
         {
@@ -161,7 +157,6 @@ namespace LorsaFen.Tests
             Assert.Equal("'Mẫu số 02/BK-KK'", report.DataDefinition.FormulaFields["gs_TemplateNumber"].Text);
         }
 
-        // 4.21
         [Fact]
         public void Summary_gives_the_totals_of_the_store()
         {
