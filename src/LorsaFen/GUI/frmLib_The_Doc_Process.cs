@@ -230,7 +230,7 @@ namespace LorsaFen.GUI
             string sDieuKienLoc_LoaiThe = "(1=1)";
             if (ckbGiaoVien.Checked == true)
             {
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '" + "0".ToString().Trim() + "')";
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '0')";
                 gdvListData.Columns["ghi_chu0"].HeaderText = "Tổ bộ môn";
                 gdvListData.Columns["ghi_chu"].Visible = false;
             }
@@ -240,7 +240,7 @@ namespace LorsaFen.GUI
                 cbNamHoc.Visible = true;
                 lblLopHoc.Visible = true;
                 cbLopHoc.Visible = true;
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '" + "1".ToString().Trim() + "')";
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '1')";
                 if (cbLopHoc.SelectedIndex != -1)
                 {
                     sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "AND (ghi_chu0 = '" + cbLopHoc.Text.Replace("'", "''") + "') ";
@@ -258,7 +258,7 @@ namespace LorsaFen.GUI
             }
             if (ckbKhac.Checked == true)
             {
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '" + "2".ToString().Trim() + "')";
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '2')";
                 gdvListData.Columns["ghi_chu0"].HeaderText = "Cơ quan công tác";
                 gdvListData.Columns["ghi_chu"].Visible = false;
             }
@@ -481,18 +481,18 @@ namespace LorsaFen.GUI
         {
             string sDieuKienLoc_LoaiThe = "(1=1)";
             if (ckbGiaoVien.Checked == true)
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '" + "0".ToString().Trim() + "')";
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '0')";
             if (ckbHocSinh.Checked == true)
             {
-            sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '" + "1".ToString().Trim() + "')";
-            if (cbLopHoc.SelectedIndex != -1)
-            {
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "AND (ghi_chu0 = '" + cbLopHoc.Text.Replace("'", "''") + "') ";
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "AND (ghi_chu = '" + cbNamHoc.Text.Replace("'", "''") + "') ";
-            }
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '1')";
+                if (cbLopHoc.SelectedIndex != -1)
+                {
+                    sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "AND (ghi_chu0 = '" + cbLopHoc.Text.Replace("'", "''") + "') ";
+                    sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "AND (ghi_chu = '" + cbNamHoc.Text.Replace("'", "''") + "') ";
+                }
             }
             if (ckbKhac.Checked == true)
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '" + "2".ToString().Trim() + "')";
+                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '2')";
             if (txtMaThe.Text.Trim() != "")
                 sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (serial LIKE '" + Functions.EscapeLikeValue(txtMaThe.Text.Trim()) + "%')";
             if (txtTenChuThe.Text.Trim() != "")
