@@ -66,7 +66,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
         {
             while (io.Read() is { } m)
             {
-                var w = new Wr(); int size = 0;
+                var w = new TdsWriter(); int size = 0;
                 try
                 {
                     if (pg != null && pg.FullState != ConnectionState.Open) { pg.Dispose(); pg = ds.OpenConnection(); UseDb(null, db); }
@@ -86,7 +86,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
                 catch (Exception e) when (e is not IOException)
                 {
                     Log("error: " + e);
-                    w = new Wr(); w.Error(50000, 16, e.Message); w.Done(0xFD, 2, 0, 0);
+                    w = new TdsWriter(); w.Error(50000, 16, e.Message); w.Done(0xFD, 2, 0, 0);
                 }
                 io.Write(4, w.ToArray());
                 if (size > 0) io.Size = size;
@@ -97,7 +97,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
         finally { pg?.Dispose(); client.Dispose(); }
     }
 
-    static void PreLogin(Wr w)
+    static void PreLogin(TdsWriter w)
     {
         byte[][] opts = [[11, 0, 0x08, 0x34, 0, 0], [2 /* ENCRYPT_NOT_SUP */], [0], [], [0]];   // VERSION ENCRYPTION INSTOPT THREADID MARS
         int off = opts.Length * 5 + 1;
@@ -111,7 +111,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
     }
 
     /// <summary>LOGIN7: any login is accepted; returns the packet size to use afterwards, or -1 when PostgreSQL is unreachable.</summary>
-    int Login(Wr w, byte[] d)
+    int Login(TdsWriter w, byte[] d)
     {
         string F(int o) => Encoding.Unicode.GetString(d, BitConverter.ToUInt16(d, o), BitConverter.ToUInt16(d, o + 2) * 2);
         int size = BitConverter.ToInt32(d, 8);
@@ -131,7 +131,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
     }
 
     /// <summary>Transaction manager request: 5 begins, 7 commits, 8 rolls back; answered with its ENVCHANGE (8, 9, 10).</summary>
-    void Tran(Wr? w, int request)
+    void Tran(TdsWriter? w, int request)
     {
         if (request is not (5 or 7 or 8)) throw new NotSupportedException($"transaction manager request {request}");
         using (var cmd = new NpgsqlCommand(request == 5 ? "BEGIN" : request == 7 ? "COMMIT" : "ROLLBACK", pg)) cmd.ExecuteNonQuery();
@@ -144,14 +144,14 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
 
     static string Schema(string dbName) => Regex.Replace(dbName.ToLowerInvariant(), @"[^a-z0-9_]", "");
 
-    void UseDb(Wr? w, string name)
+    void UseDb(TdsWriter? w, string name)
     {
         using (var cmd = new NpgsqlCommand($"SET search_path TO \"{Schema(name)}\", public; SET DateStyle TO 'ISO, DMY'", pg)) cmd.ExecuteNonQuery();
         w?.Env(1, name, db);
         db = name;
     }
 
-    void Batch(Wr w, byte[] d)
+    void Batch(TdsWriter w, byte[] d)
     {
         int p = BitConverter.ToInt32(d, 0);
         if (p < 0 || p > d.Length) p = 0;
@@ -161,7 +161,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
     }
 
     /// <summary>Runs translated statements; each result set or row count ends with a DONE (batch) / DONEINPROC (RPC).</summary>
-    bool Exec(Wr w, List<string> stmts, Dictionary<string, string>? aliases, byte done)
+    bool Exec(TdsWriter w, List<string> stmts, Dictionary<string, string>? aliases, byte done)
     {
         foreach (var s in stmts)
         {
@@ -193,7 +193,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
         "insert" => 0xC3, "delete" => 0xC4, "update" => 0xC5, _ => 0,
     };
 
-    static void Fail(Wr w, Exception e, string sql)
+    static void Fail(TdsWriter w, Exception e, string sql)
     {
         var pe = e as PostgresException;
         int num = pe?.SqlState switch { "23505" => 2627, "23503" => 547, "42P01" => 208, "42703" => 207, "42883" => 2812, _ => 50000 };
@@ -203,7 +203,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
     }
 
     /// <summary>Sends one result set (COLMETADATA + ROWs), rows buffered first; returns the row count.</summary>
-    static int Result(Wr w, NpgsqlDataReader rd, Dictionary<string, string>? aliases)
+    static int Result(TdsWriter w, NpgsqlDataReader rd, Dictionary<string, string>? aliases)
     {
         int n = rd.FieldCount;
         var kinds = Enumerable.Range(0, n).Select(i => Kind(rd, i)).ToArray();
@@ -214,7 +214,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
             for (int i = 0; i < n; i++) row[i] = Val(rd, i, kinds[i]);
             rows.Add(row);
         }
-        var t = new Wr(); var types = new TdsType[n];
+        var t = new TdsWriter(); var types = new TdsType[n];
         t.Write((byte)0x81); t.Write((ushort)n);
         for (int i = 0; i < n; i++)
         {
@@ -284,9 +284,9 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
         };
     }
 
-    void Rpc(Wr w, byte[] d)
+    void Rpc(TdsWriter w, byte[] d)
     {
-        var r = new Rd(d);
+        var r = new TdsReader(d);
         r.Pos = BitConverter.ToInt32(d, 0);                                                   // skip ALL_HEADERS
         while (!r.End)
         {
@@ -309,7 +309,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
     }
 
     /// <summary>sp_executesql: first parameter the statement, then the declaration list, then the named values.</summary>
-    void ExecuteSql(Wr w, List<Param> ps)
+    void ExecuteSql(TdsWriter w, List<Param> ps)
     {
         var args = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         for (int i = 1; i < ps.Count; i++)
@@ -319,7 +319,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
         EndProc(w, ps, null, !ok);
     }
 
-    void CallProc(Wr w, string name, List<Param> ps)
+    void CallProc(TdsWriter w, string name, List<Param> ps)
     {
         var parts = name.Split('.').Select(x => x.Trim('[', ']')).ToArray();
         string? schema = parts.Length >= 3 ? Schema(parts[0]) : null;
@@ -359,7 +359,7 @@ sealed class Session(TcpClient client, NpgsqlDataSource ds)
 
     /// <summary>RETURNSTATUS 0, a RETURNVALUE for each output parameter (the function's OUT column of that name,
     /// else the value sent), DONEPROC.</summary>
-    static void EndProc(Wr w, List<Param> ps, Dictionary<string, object?>? outs, bool failed)
+    static void EndProc(TdsWriter w, List<Param> ps, Dictionary<string, object?>? outs, bool failed)
     {
         w.Write((byte)0x79); w.Write(0);
         for (int i = 0; i < ps.Count; i++)

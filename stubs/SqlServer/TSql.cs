@@ -9,8 +9,8 @@ namespace LorsaFen.SqlServer;
 
 public static class TSql
 {
-    enum K { Ws, Word, Str, Num, Param, Punct }
-    readonly record struct Tok(K K, string S);
+    enum TokenKind { Ws, Word, Str, Num, Param, Punct }
+    readonly record struct Token(TokenKind Kind, string Text);
     static readonly StringComparison OIC = StringComparison.OrdinalIgnoreCase;
     static readonly HashSet<string> Funcs = ["convert", "cast", "getdate", "year", "space", "ltrim", "rtrim", "isnull"];
 
@@ -18,14 +18,14 @@ public static class TSql
     /// args: @name -> PostgreSQL literal; aliases collects the spelling of "AS alias" names (lower case -> as written).</summary>
     public static List<string> Translate(string sql, IReadOnlyDictionary<string, string>? args = null, Dictionary<string, string>? aliases = null)
     {
-        var t = Lex(sql); var res = new List<string>(); var tr = new Tr(t, args, aliases);
+        var t = Lex(sql); var res = new List<string>(); var tr = new Translator(t, args, aliases);
         for (int i = 0, start = 0, depth = 0; i <= t.Count; i++)
         {
             if (i < t.Count)
             {
-                if (t[i].K != K.Punct) continue;
-                if (t[i].S == "(") depth++; else if (t[i].S == ")") depth--;
-                if (t[i].S != ";" || depth > 0) continue;
+                if (t[i].Kind != TokenKind.Punct) continue;
+                if (t[i].Text == "(") depth++; else if (t[i].Text == ")") depth--;
+                if (t[i].Text != ";" || depth > 0) continue;
             }
             var s = tr.Run(start, i).Trim();
             if (s.Length > 0) res.Add(s);
@@ -39,43 +39,43 @@ public static class TSql
 
     static bool IsW(char c) => char.IsLetterOrDigit(c) || c is '_' or '#' or '$';
 
-    static List<Tok> Lex(string s)
+    static List<Token> Lex(string s)
     {
-        var r = new List<Tok>(); int n = s.Length;
+        var r = new List<Token>(); int n = s.Length;
         for (int i = 0, j; i < n; i = j)
         {
             char c = s[i]; j = i + 1;
-            if (char.IsWhiteSpace(c)) { while (j < n && char.IsWhiteSpace(s[j])) j++; r.Add(new(K.Ws, s[i..j])); }
-            else if (c == '-' && j < n && s[j] == '-') { while (j < n && s[j] != '\n') j++; r.Add(new(K.Ws, s[i..j])); }
-            else if (c == '/' && j < n && s[j] == '*') { j = s.IndexOf("*/", j + 1, StringComparison.Ordinal); j = j < 0 ? n : j + 2; r.Add(new(K.Ws, s[i..j])); }
+            if (char.IsWhiteSpace(c)) { while (j < n && char.IsWhiteSpace(s[j])) j++; r.Add(new(TokenKind.Ws, s[i..j])); }
+            else if (c == '-' && j < n && s[j] == '-') { while (j < n && s[j] != '\n') j++; r.Add(new(TokenKind.Ws, s[i..j])); }
+            else if (c == '/' && j < n && s[j] == '*') { j = s.IndexOf("*/", j + 1, StringComparison.Ordinal); j = j < 0 ? n : j + 2; r.Add(new(TokenKind.Ws, s[i..j])); }
             else if (c == '\'' || (c is 'N' or 'n' && j < n && s[j] == '\''))
             {
                 int q = c == '\'' ? i : i + 1;                       // N'...' -> '...'
                 for (j = q + 1; j < n; j++)
                     if (s[j] == '\'') { if (j + 1 < n && s[j + 1] == '\'') j++; else { j++; break; } }
-                r.Add(new(K.Str, s[q..Math.Min(j, n)]));
+                r.Add(new(TokenKind.Str, s[q..Math.Min(j, n)]));
             }
             else if (c == '[')
             {
                 j = s.IndexOf(']', j); if (j < 0) j = n;
                 var id = s[(i + 1)..j]; j = Math.Min(j + 1, n);
-                r.Add(new(K.Word, id.Length > 0 && id.All(IsW) ? id : "\"" + id.Replace("\"", "\"\"") + "\""));
+                r.Add(new(TokenKind.Word, id.Length > 0 && id.All(IsW) ? id : "\"" + id.Replace("\"", "\"\"") + "\""));
             }
-            else if (c == '"') { j = s.IndexOf('"', j); j = j < 0 ? n : j + 1; r.Add(new(K.Word, s[i..j])); }
-            else if (c == '@') { while (j < n && (IsW(s[j]) || s[j] == '@')) j++; r.Add(new(K.Param, s[i..j])); }
-            else if (char.IsDigit(c)) { while (j < n && (char.IsDigit(s[j]) || s[j] == '.')) j++; r.Add(new(K.Num, s[i..j])); }
-            else if (IsW(c)) { while (j < n && IsW(s[j])) j++; r.Add(new(K.Word, s[i..j])); }
-            else r.Add(new(K.Punct, c.ToString()));
+            else if (c == '"') { j = s.IndexOf('"', j); j = j < 0 ? n : j + 1; r.Add(new(TokenKind.Word, s[i..j])); }
+            else if (c == '@') { while (j < n && (IsW(s[j]) || s[j] == '@')) j++; r.Add(new(TokenKind.Param, s[i..j])); }
+            else if (char.IsDigit(c)) { while (j < n && (char.IsDigit(s[j]) || s[j] == '.')) j++; r.Add(new(TokenKind.Num, s[i..j])); }
+            else if (IsW(c)) { while (j < n && IsW(s[j])) j++; r.Add(new(TokenKind.Word, s[i..j])); }
+            else r.Add(new(TokenKind.Punct, c.ToString()));
         }
         return r;
     }
 
-    sealed class Tr(List<Tok> t, IReadOnlyDictionary<string, string>? args, Dictionary<string, string>? aliases)
+    sealed class Translator(List<Token> t, IReadOnlyDictionary<string, string>? args, Dictionary<string, string>? aliases)
     {
-        int Skip(int i, int b) { while (i < b && t[i].K == K.Ws) i++; return i; }
-        int Back(int i, int a) { while (i >= a && t[i].K == K.Ws) i--; return i; }
-        bool Is(int i, string w) => i >= 0 && i < t.Count && t[i].K == K.Word && t[i].S.Equals(w, OIC);
-        bool IsP(int i, string p) => i < t.Count && t[i].K == K.Punct && t[i].S == p;
+        int Skip(int i, int b) { while (i < b && t[i].Kind == TokenKind.Ws) i++; return i; }
+        int Back(int i, int a) { while (i >= a && t[i].Kind == TokenKind.Ws) i--; return i; }
+        bool Is(int i, string w) => i >= 0 && i < t.Count && t[i].Kind == TokenKind.Word && t[i].Text.Equals(w, OIC);
+        bool IsP(int i, string p) => i < t.Count && t[i].Kind == TokenKind.Punct && t[i].Text == p;
 
         int Close(int i, int b)
         {
@@ -97,7 +97,7 @@ public static class TSql
             return r;
         }
 
-        string Raw(int a, int b) => string.Concat(t.Skip(a).Take(b - a).Select(x => x.S)).Trim();
+        string Raw(int a, int b) => string.Concat(t.Skip(a).Take(b - a).Select(x => x.Text)).Trim();
 
         public string Run(int a, int b)
         {
@@ -106,10 +106,10 @@ public static class TSql
             {
                 var k = t[i];
                 if (IsP(i, "(")) { int c = Close(i, b); sb.Append('(').Append(Run(i + 1, c)).Append(c < b ? ")" : ""); i = c; continue; }
-                if (k.K == K.Param) { sb.Append(args != null && args.TryGetValue(k.S, out var v) ? v : k.S); continue; }
-                if (k.K != K.Word) { sb.Append(k.S); continue; }
+                if (k.Kind == TokenKind.Param) { sb.Append(args != null && args.TryGetValue(k.Text, out var v) ? v : k.Text); continue; }
+                if (k.Kind != TokenKind.Word) { sb.Append(k.Text); continue; }
                 if (IsP(i + 1, ".") && i + 1 < b) { i = Chain(i, b, sb); continue; }
-                string lw = k.S.ToLowerInvariant();
+                string lw = k.Text.ToLowerInvariant();
                 int n = Skip(i + 1, b);
                 if (n < b && IsP(n, "(") && Funcs.Contains(lw)) { int c = Close(n, b); sb.Append(Call(lw, Args(n + 1, c))); i = c; continue; }
                 if (lw == "like") { sb.Append("ILIKE"); continue; }
@@ -119,8 +119,8 @@ public static class TSql
                     else { limit = Run(n, n + 1); i = n; }
                     continue;
                 }
-                if (lw == "as" && aliases != null && n < b && t[n].K == K.Word) aliases.TryAdd(t[n].S.ToLowerInvariant(), t[n].S);
-                sb.Append(k.S);
+                if (lw == "as" && aliases != null && n < b && t[n].Kind == TokenKind.Word) aliases.TryAdd(t[n].Text.ToLowerInvariant(), t[n].Text);
+                sb.Append(k.Text);
             }
             if (limit != null) sb.Append(sb.ToString().Split('\n')[^1].Contains("--") ? "\nLIMIT " : " LIMIT ").Append(limit);
             return sb.ToString();
@@ -129,9 +129,9 @@ public static class TSql
         /// <summary>Dotted names: Db.dbo.X[.col] and PEMIS.PMIS.X -> db.X (schema per database), Db..X -> db.X, dbo.X -> X.</summary>
         int Chain(int i, int b, StringBuilder sb)
         {
-            var parts = new List<string> { t[i].S }; int j = i;
+            var parts = new List<string> { t[i].Text }; int j = i;
             while (j + 2 < b && IsP(j + 1, "."))
-                if (t[j + 2].K == K.Word) { parts.Add(t[j + 2].S); j += 2; }
+                if (t[j + 2].Kind == TokenKind.Word) { parts.Add(t[j + 2].Text); j += 2; }
                 else if (IsP(j + 2, ".")) { parts.Add(""); j++; }
                 else break;
             if (parts.Count >= 3 && (parts[1].Length == 0 || parts[1].Equals("dbo", OIC) || parts[1].Equals("pmis", OIC)))

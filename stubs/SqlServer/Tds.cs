@@ -49,7 +49,7 @@ sealed class Packets(Stream s)
 }
 
 /// <summary>Little-endian reader over a request message.</summary>
-sealed class Rd(byte[] buf)
+sealed class TdsReader(byte[] buf)
 {
     public readonly byte[] Buf = buf;
     public int Pos;
@@ -63,10 +63,10 @@ sealed class Rd(byte[] buf)
 }
 
 /// <summary>Token stream writer (little-endian).</summary>
-sealed class Wr : BinaryWriter
+sealed class TdsWriter : BinaryWriter
 {
     int lastDone = -1;
-    public Wr() : base(new MemoryStream()) { }
+    public TdsWriter() : base(new MemoryStream()) { }
     MemoryStream Ms => (MemoryStream)BaseStream;
     public byte[] ToArray() { Flush(); return Ms.ToArray(); }
     public void BVar(string s) { if (s.Length > 255) s = s[..255]; Write((byte)s.Length); Write(Encoding.Unicode.GetBytes(s)); }
@@ -84,7 +84,7 @@ sealed class Wr : BinaryWriter
 
     public void Error(int number, byte cls, string msg)
     {
-        var b = new Wr();
+        var b = new TdsWriter();
         b.Write(number); b.Write((byte)1); b.Write(cls); b.UsVar(msg); b.BVar("LORSAFEN"); b.BVar(""); b.Write(1);
         var body = b.ToArray();
         Write((byte)0xAA); Write((ushort)body.Length); Write(body);
@@ -151,7 +151,7 @@ static class Codec
         0x1F => 0, 0x30 or 0x32 => 1, 0x34 => 2, 0x38 or 0x3A or 0x3B or 0x7A => 4, 0x3C or 0x3D or 0x3E or 0x7F => 8, _ => -1,
     };
 
-    public static TdsType ReadType(Rd r)
+    public static TdsType ReadType(TdsReader r)
     {
         int start = r.Pos;
         var t = new TdsType { T = r.U8() };
@@ -171,7 +171,7 @@ static class Codec
         return t;
     }
 
-    public static object? ReadValue(Rd r, TdsType t)
+    public static object? ReadValue(TdsReader r, TdsType t)
     {
         byte[]? d;
         switch (t.T)
@@ -272,7 +272,7 @@ static class Codec
     }
 
     /// <summary>Writes a value in the given TDS type (result columns, output parameters). Unconvertible values go as NULL.</summary>
-    public static void WriteValue(Wr w, TdsType t, object? v)
+    public static void WriteValue(TdsWriter w, TdsType t, object? v)
     {
         if (t.T is 0xE7 or 0xEF or 0xA7 or 0xAF or 0xA5 or 0xAD)
         {
