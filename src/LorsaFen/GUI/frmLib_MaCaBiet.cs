@@ -222,7 +222,7 @@ namespace LorsaFen.GUI
 
                   _So_Cu = i+ _So_Dang_Ky;
                   row["ky_hieu_ca_biet"] = _Ma_Kho + "-" + _So_Cu.ToString().Trim().PadLeft(_Do_Rong, '0');
-                  row["ma_trang_thai"] = "9990";
+                  row["ma_trang_thai"] = Constants._STATUS_READY;
                   row["ten_trang_thai"] = "Sãn sàng trong kho";
                   row["active"] = 0;
                   dtMaCaBiet.Rows.Add(row);
@@ -294,7 +294,7 @@ namespace LorsaFen.GUI
                 row["dac_tinh"] = "";
                 row["ghi_chu"] = "";
 
-                row["ma_trang_thai"] = "9990";
+                row["ma_trang_thai"] = Constants._STATUS_READY;
                 row["active"] = 0;
                 dtMaCaBiet.Rows.Add(row);
                 dtMaCaBiet.AcceptChanges();
