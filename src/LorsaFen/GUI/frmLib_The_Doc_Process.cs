@@ -479,31 +479,7 @@ namespace LorsaFen.GUI
         /// </summary>
         private void cbLopHoc_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string sDieuKienLoc_LoaiThe = "(1=1)";
-            if (ckbGiaoVien.Checked == true)
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '0')";
-            if (ckbHocSinh.Checked == true)
-            {
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '1')";
-                if (cbLopHoc.SelectedIndex != -1)
-                {
-                    sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "AND (ghi_chu0 = '" + cbLopHoc.Text.Replace("'", "''") + "') ";
-                    sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "AND (ghi_chu = '" + cbNamHoc.Text.Replace("'", "''") + "') ";
-                }
-            }
-            if (ckbKhac.Checked == true)
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ma_loai_the = '2')";
-            if (txtMaThe.Text.Trim() != "")
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (serial LIKE '" + Functions.EscapeLikeValue(txtMaThe.Text.Trim()) + "%')";
-            if (txtTenChuThe.Text.Trim() != "")
-                sDieuKienLoc_LoaiThe = sDieuKienLoc_LoaiThe + "And (ten LIKE '%" + Functions.EscapeLikeValue(txtTenChuThe.Text.Trim()) + "%')";
-
-            CommonTable.dtTV_TheDoc.DefaultView.RowFilter = sDieuKienLoc_LoaiThe;
-            if (CommonTable.dtTV_TheDoc.DefaultView.Count == 0)
-            {
-                m_sCurrentID = "";
-            }
-            lblSoBanGhi.Text = gdvListData.RowCount.ToString().Trim();
+            optLoaiThe_CheckedChanged(sender, e);
         }
         #endregion
     }
