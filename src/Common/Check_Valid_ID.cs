@@ -67,7 +67,7 @@ namespace Common
             frm.Controls.Add(btnOK);
             EventHandler applyFilter = delegate
             {
-                string s = txtFind.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
+                string s = Functions.EscapeLikeValue(txtFind.Text.Trim());
                 dv.RowFilter = s == "" ? "" : "(" + colKyHieu + " LIKE '" + s + "%') OR (" + colTen + " LIKE '%" + s + "%')";
             };
             txtFind.TextChanged += applyFilter;

@@ -115,19 +115,6 @@ namespace LorsaFen.GUI {
             Refresh_Filter();
         }
 
-        private static string EscapeLikeValue(string value) {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in value) {
-                if (c == '\'')
-                    sb.Append("''");
-                else if (c == '[' || c == ']' || c == '*' || c == '%')
-                    sb.Append('[').Append(c).Append(']');
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
-        }
-
         private void Refresh_Filter() {
 
             try {
@@ -136,9 +123,9 @@ namespace LorsaFen.GUI {
                 string f_strFilter = "(1=1)";
 
                 if (f_ten.Text.Trim() != "")
-                    f_strFilter += " And (ten LIKE '%" + EscapeLikeValue(f_ten.Text.Trim()) + "%')";
+                    f_strFilter += " And (ten LIKE '%" + Functions.EscapeLikeValue(f_ten.Text.Trim()) + "%')";
                 if (f_tac_gia.Text.Trim() != "")
-                    f_strFilter += " And (ten_tac_gia LIKE '%" + EscapeLikeValue(f_tac_gia.Text.Trim()) + "%')";
+                    f_strFilter += " And (ten_tac_gia LIKE '%" + Functions.EscapeLikeValue(f_tac_gia.Text.Trim()) + "%')";
 
                 if (f_strFilter == "(1=1)")
                     f_strFilter = "";
