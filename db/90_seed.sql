@@ -55,6 +55,8 @@ SELECT 1, CASE WHEN extract(month FROM now()) BETWEEN 2 AND 7 THEN '02' ELSE '01
        (extract(year FROM now())::integer - CASE WHEN extract(month FROM now()) < 8 THEN 1 ELSE 0 END)::text
 ON CONFLICT (id) DO NOTHING;
 
--- the login's user (Login checks vemis_launcher.sys_user)
-INSERT INTO vemis_launcher.sys_user (user_name, password, full_name) VALUES ('admin', 'admin', 'Quản trị hệ thống')
-ON CONFLICT (user_name) DO NOTHING;
+-- the login's user (Login checks vemis_launcher.sys_user); password admin, stored as "salt:hash" (base64,
+-- PBKDF2-HMAC-SHA256, 10000 rounds); a database seeded with the plain password gets the hash
+INSERT INTO vemis_launcher.sys_user (user_name, password, full_name)
+VALUES ('admin', '9MGaVkEki8/wn8KTKiHcRg==:Z4whffuO8N0xIcimmNZkX14IwkmD+T+spSlrJZIr3f0=', 'Quản trị hệ thống')
+ON CONFLICT (user_name) DO UPDATE SET password = EXCLUDED.password WHERE sys_user.password = 'admin';

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 using ConnectServerVEMIS;
 
@@ -80,16 +81,31 @@ namespace Common
             string strConnect = new StringConnectServerVEMIS("Con_VEMIS_Launcher.obj").StringConnect;
             using (SqlConnection conn = new SqlConnection(strConnect))
             {
-                SqlCommand cmd = new SqlCommand("Select user_name From sys_user Where (user_name = @user_name) And (password = @password)", conn);
+                SqlCommand cmd = new SqlCommand("Select user_name, password From sys_user Where (user_name = @user_name)", conn);
                 cmd.Parameters.Add("@user_name", SqlDbType.NVarChar).Value = strUserName.Trim();
-                cmd.Parameters.Add("@password", SqlDbType.NVarChar).Value = strPassword;
                 conn.Open();
-                object objUser = cmd.ExecuteScalar();
-                if (objUser == null)
-                    return false;
-                _userName = objUser.ToString().Trim();
-                return true;
+                using (SqlDataReader reader = cmd.ExecuteReader())
+                {
+                    if (!reader.Read() || !CheckPassword(strPassword, reader["password"].ToString()))
+                        return false;
+                    _userName = reader["user_name"].ToString().Trim();
+                    return true;
+                }
             }
+        }
+
+        // Mat khau luu dang "muoi:bam" (base64), bam PBKDF2-HMAC-SHA256 10000 vong
+        private static bool CheckPassword(string strPassword, string strStored)
+        {
+            string[] parts = strStored.Split(':');
+            byte[] expected = Convert.FromBase64String(parts[1]);
+            byte[] actual;
+            using (Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(strPassword, Convert.FromBase64String(parts[0]), 10000, HashAlgorithmName.SHA256))
+                actual = pbkdf2.GetBytes(expected.Length);
+            int diff = 0;
+            for (int i = 0; i < expected.Length; i++)
+                diff |= expected[i] ^ actual[i];
+            return diff == 0;
         }
 
         private void btnLogin_Click(object sender, EventArgs e)

@@ -1,4 +1,7 @@
+using System;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 
 namespace ConnectServerVEMIS
@@ -16,6 +19,9 @@ namespace ConnectServerVEMIS
             if (File.Exists(strPath))
             {
                 string s = File.ReadAllText(strPath).Trim();
+                // file do frmConnect ghi: chuoi ket noi ma hoa DPAPI (base64, khong co ';'); chuoi ket noi thuong doc nguyen
+                if (s != "" && s.IndexOf(';') < 0)
+                    s = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(s), null, DataProtectionScope.LocalMachine));
                 if (s != "")
                     _stringConnect = s;
             }

@@ -38,6 +38,8 @@ namespace LorsaFen.Tests
                 using (new Dialogs())
                     UI.Call(frm, "btnSave_Click");
                 Assert.True(GlobalVar.CheckSqlConnection(AppVariable.g_strConnection_LorsaFen));
+                // the password is not readable in the files
+                Assert.DoesNotContain("Password=lorsafen", File.ReadAllText(Path.Combine(Application.StartupPath, "Con_LorsaFen.obj")));
                 Assert.True(AppVariable.Load_StringConnection());
                 Assert.Contains("Initial Catalog=VEMIS_Student", AppVariable.g_strConnection_VEMIS_Student);
             }
@@ -56,6 +58,8 @@ namespace LorsaFen.Tests
         public void Login_accepts_the_seeded_user_and_refuses_a_wrong_or_empty_password()
         {
             File.WriteAllText(Path.Combine(Application.StartupPath, "Con_VEMIS_Launcher.obj"), TestDb.Connection("VEMIS_Launcher"));
+            // the password is stored hashed
+            Assert.NotEqual("admin", TestDb.Select("select password from VEMIS_Launcher.dbo.sys_user where user_name = 'admin'").Rows[0][0]);
             try
             {
                 foreach (string password in new[] { "sai", "" })

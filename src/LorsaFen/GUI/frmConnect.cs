@@ -2,13 +2,15 @@ using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using Common;
 
 namespace LorsaFen.GUI
 {
     /// <summary>
-    /// Cau hinh ket noi may chu CSDL: ghi cac file Con_*.obj canh chuong trinh
+    /// Cau hinh ket noi may chu CSDL: ghi cac file Con_*.obj canh chuong trinh (chuoi ket noi ma hoa DPAPI, base64)
     /// </summary>
     public class frmConnect : Form
     {
@@ -70,7 +72,8 @@ namespace LorsaFen.GUI
                 return;
             }
             for (int i = 0; i < ConnectFiles.GetLength(0); i++)
-                File.WriteAllText(Path.Combine(Application.StartupPath, ConnectFiles[i, 0]), ConnectionString(ConnectFiles[i, 1]));
+                File.WriteAllText(Path.Combine(Application.StartupPath, ConnectFiles[i, 0]), Convert.ToBase64String(
+                    ProtectedData.Protect(Encoding.UTF8.GetBytes(ConnectionString(ConnectFiles[i, 1])), null, DataProtectionScope.LocalMachine)));
             AppVariable.Load_StringConnection();
             Messages.ShowDialog("Đã ghi cấu hình kết nối.");
             this.Close();
